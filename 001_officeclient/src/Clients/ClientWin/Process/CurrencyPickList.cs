@@ -1,0 +1,12 @@
+using Office.BusinessObjects;
+
+namespace Office.Client2.Process {
+	public class CurrencyPickList : PickList {
+		/// <summary>
+		/// Refreshes this instance.
+		/// </summary>
+		public override void Refresh() {
+			table = ObjectsFactory.PickListsBiz.GetCurrency();
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Office.Client2
+{
+    internal enum ImportMode
+    {
+        All,
+        New,
+        Existing
+    }
+}

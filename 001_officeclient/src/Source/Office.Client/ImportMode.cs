@@ -1,0 +1,9 @@
+namespace Office.Client
+{
+    internal enum ImportMode
+    {
+        All      = 0,
+        New      = 1,
+        Existing = 2
+    }
+}
