@@ -14,7 +14,7 @@ namespace Office.Data
 
 		#region private FilesStorage(string FilesFolder)
 		private FilesStorage(string FilesFolder) {
-			filesFolder = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData),FilesFolder);
+			filesFolder = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData),FilesFolder.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 		}
 		#endregion
 		#region private string ResolvePath(string name)
@@ -39,7 +39,7 @@ namespace Office.Data
 				fs.useSecurity = false;
 			} else {
 				fs = new FilesStorage(@"Rentedex\Rentedex CRM\Files");
-				fs.useSecurity = true;
+				fs.useSecurity = Environment.OSVersion.Platform == PlatformID.Win32NT;
 			}
 
 			return fs;

@@ -165,7 +165,7 @@ namespace Office.Data
 
                 BeginTransaction();
                 UpdateDataset(dataSet, "Contracts");
-                UpdateDataset(dataSet, "UserFields", false);
+                UpdateDataset(dataSet, "UserFields");
                 CommitTransaction();
 
                 //log updated entity
@@ -500,6 +500,21 @@ namespace Office.Data
             }
 
             return mask;
+        }
+
+        /// <summary>
+        /// Find a contract by its code.
+        /// </summary>
+        /// <param name="code">Contract code</param>
+        /// <returns>Primary key, or null when no contract has the code.</returns>
+        public int? Find(string code)
+        {
+            object pk = ExecuteScalar("SELECT Id_Contracts FROM Contracts WHERE Code = ?", code);
+            if (pk == null || pk == DBNull.Value)
+            {
+                return null;
+            }
+            return (int)pk;
         }
 
         public DataSet QueryContracts(UserTicket ticket, int[] PKs)

@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using Office.Data.CasesDataSetTableAdapters;
-using Office.Data.ActivitiesDataSetTableAdapters;
-using Office.Data.FilesDataSetTableAdapters;
-using Office.Data.UserFieldsDataSetTableAdapters;
 
 namespace Office.Data
 {
@@ -139,7 +135,7 @@ namespace Office.Data
                 BeginTransaction();
 
                 UpdateDataset(dataSet, "Cases");
-                UpdateDataset(dataSet, "UserFields", false);
+                UpdateDataset(dataSet, "UserFields");
 
                 CommitTransaction();
 

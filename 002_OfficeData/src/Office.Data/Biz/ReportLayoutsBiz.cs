@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using Office.Data.ReportLayoutsDataSetTableAdapters;
 
 namespace Office.Data
 {

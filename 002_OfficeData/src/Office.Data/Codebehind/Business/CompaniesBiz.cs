@@ -146,7 +146,7 @@ namespace Office.Data
 				bool oldVersion = (!isNew && dataSet.Companies[0].HasVersion(DataRowVersion.Original) && !dataSet.Companies[0]["Users_Id", DataRowVersion.Original].Equals(dataSet.Companies[0]["Users_Id"]));
 				BeginTransaction();
 				UpdateDataset(dataSet, "Companies");
-				UpdateDataset(dataSet, "UserFields", false);
+				UpdateDataset(dataSet, "UserFields");
 				CommitTransaction();
 				if (isNew) {
 					LogBiz.Create(LogSource.Companies, LogAction.Create, dataSet.Companies[0].Id_Companies, dataSet.Companies[0]["CompanyName"].ToString(), ticket);

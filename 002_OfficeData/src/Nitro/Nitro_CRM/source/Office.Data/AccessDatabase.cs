@@ -1,7 +1,8 @@
+extern alias Jet;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
+using Jet::System.Data.OleDb;
 using System.IO;
 using System.Security.AccessControl;
 using System.Security.Principal;
@@ -1370,7 +1371,7 @@ namespace Office.Data
 		private AccessDatabase(string CurrentFolder, string DataFolder)
 		{
 			currentFolder = CurrentFolder;
-			databaseFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), DataFolder);
+			databaseFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), DataFolder.Replace('\\', Path.DirectorySeparatorChar));
 		}
 
 		/// <summary>
@@ -1378,7 +1379,7 @@ namespace Office.Data
 		/// </summary>
 		public static AccessDatabase CreateClientInstance(string CurrentFolder)
 		{
-			return new AccessDatabase(CurrentFolder, "Rentedex\\Rentedex CRM") { useSecurity = true };
+			return new AccessDatabase(CurrentFolder, "Rentedex\\Rentedex CRM") { useSecurity = Environment.OSVersion.Platform == PlatformID.Win32NT };
 		}
 
 		/// <summary>
@@ -1424,7 +1425,7 @@ namespace Office.Data
 			try
 			{
 				// Use a late bound object to compact the database (needed for 64-bit systems)
-				jro = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+				jro = new Jet::JRO.JetEngine();
 				// Compact database
 				object[] args = new object[]{ "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + source, 
 					"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destination + ";Jet OLEDB:Engine Type=5" };
@@ -1443,7 +1444,7 @@ namespace Office.Data
 			{
 				if (jro != null)
 				{
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(jro);
+					if (System.Runtime.InteropServices.Marshal.IsComObject(jro)) System.Runtime.InteropServices.Marshal.ReleaseComObject(jro);
 					jro = null;
 				}
 			}
