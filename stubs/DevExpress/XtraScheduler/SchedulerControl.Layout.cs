@@ -278,13 +278,22 @@ namespace DevExpress.XtraScheduler
 				l.RulerTexts.Add(new KeyValuePair<Rectangle, string>(new Rectangle(area.Left, y, RulerWidth - 4, h), resources[ri].Caption));
 				for (int i = 0; i < count; i++)
 					l.Cells.Add(new Cell { Bounds = new Rectangle((int)xOf(starts[i]), y, (int)xOf(starts[i + 1]) - (int)xOf(starts[i]), h), Start = starts[i], End = starts[i + 1], Resource = resources[ri], WholeDay = finest.Unit != TimeScaleUnit.Hour });
+				// bars snap to the cells they touch
+				Func<DateTime, bool, DateTime> snap = delegate(DateTime d, bool up)
+				{
+					for (int i = 0; i < count; i++)
+						if (d < starts[i + 1]) return up && d > starts[i] ? starts[i + 1] : starts[i];
+					return starts[count];
+				};
 				List<DateTime> laneEnds = new List<DateTime>();
 				foreach (Appointment a in apts)
 				{
 					if (!InResource(a, resources[ri])) continue;
-					int li = laneEnds.FindIndex(delegate(DateTime e) { return e <= a.Start; });
-					if (li < 0) { laneEnds.Add(a.End); li = laneEnds.Count - 1; } else laneEnds[li] = a.End;
-					Rectangle b = new Rectangle((int)xOf(a.Start), y + 4 + li * (LineHeight + 3), Math.Max(6, (int)xOf(a.End) - (int)xOf(a.Start)) - 1, LineHeight);
+					DateTime s1 = snap(a.Start, false), s2 = snap(a.End, true);
+					if (s2 <= s1) s2 = snap(s1.AddTicks(1), true);
+					int li = laneEnds.FindIndex(delegate(DateTime e) { return e <= s1; });
+					if (li < 0) { laneEnds.Add(s2); li = laneEnds.Count - 1; } else laneEnds[li] = s2;
+					Rectangle b = new Rectangle((int)xOf(s1) + 1, y + 4 + li * (LineHeight + 3), Math.Max(6, (int)xOf(s2) - (int)xOf(s1)) - 2, LineHeight);
 					if (b.Bottom > y + h) continue;
 					l.Appointments.Add(new AppointmentView { Appointment = a, Bounds = b, Horizontal = true });
 				}
@@ -367,7 +376,10 @@ namespace DevExpress.XtraScheduler
 				if (av.Vertical) g.FillRectangle(st, b.X, b.Y, 5, b.Height);
 				else g.FillRectangle(st, b.X, b.Y, Math.Min(5, b.Width), b.Height);
 			}
-			g.DrawRectangle(isSelected ? new Pen(Color.Black, 2) : Pens.Gray, b);
+			if (isSelected) using (Pen p = new Pen(Color.Black, 2)) g.DrawRectangle(p, b);
+			else g.DrawRectangle(Pens.Gray, b);
+			Region clip = g.Clip;
+			g.SetClip(b, System.Drawing.Drawing2D.CombineMode.Intersect);
 
 			int x = b.X + 7;
 			if (InitAppointmentImages != null && a.Type != AppointmentType.DeletedOccurrence)
@@ -395,6 +407,7 @@ namespace DevExpress.XtraScheduler
 				if (av.Vertical && !string.IsNullOrEmpty(a.Description) && b.Height > 3 * LineHeight && g.MeasureString(text, Font, tr.Width).Height <= 2 * LineHeight - 4)
 					g.DrawString(a.Description, Font, Brushes.DimGray, new Rectangle(b.X + 7, b.Y + 2 * LineHeight, b.Width - 9, b.Height - 2 * LineHeight - 2), sf);
 			}
+			g.Clip = clip;
 		}
 
 		#endregion

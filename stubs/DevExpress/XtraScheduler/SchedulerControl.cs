@@ -305,7 +305,13 @@ namespace DevExpress.XtraScheduler
 			if (inReminders || storage == null || !storage.EnableReminders || !Visible) return;
 			DateTime now = DateTime.Now;
 			ReminderAlertNotificationCollection due = new ReminderAlertNotificationCollection();
+			// stored appointments whatever their date (overdue reminders too), calculated occurrences near now
+			List<Appointment> candidates = new List<Appointment>();
+			foreach (Appointment apt in storage.Appointments.Items)
+				if (apt.Type == AppointmentType.Normal || apt.Type == AppointmentType.ChangedOccurrence) candidates.Add(apt);
 			foreach (Appointment apt in storage.GetAppointments(now.AddDays(-1), now.AddDays(15)))
+				if (apt.Type == AppointmentType.Occurrence) candidates.Add(apt);
+			foreach (Appointment apt in candidates)
 				foreach (Reminder r in apt.Reminders)
 				{
 					string key = ReminderKey(r);

@@ -77,7 +77,7 @@ namespace DevExpress.XtraScheduler.UI
 
 		protected static void FillMonths(ImageComboBoxEdit c)
 		{
-			for (int m = 1; m <= 12; m++) c.Properties.Items.Add(new ImageComboBoxItem(CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(m), m));
+			for (int m = 1; m <= 12; m++) c.Properties.Items.Add(new ImageComboBoxItem(CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(m), (object)m));
 		}
 
 		// Items 0..2 are "day", "weekday" and "weekend day", then the seven days.
@@ -111,12 +111,12 @@ namespace DevExpress.XtraScheduler.UI
 		public DailyRecurrenceControl()
 		{
 			chkEveryDays = NewRadio("Every", 3, 17, 0);
-			spinDailyDaysCount = NewSpin(79, 16, 60, 999);
-			lblDays = NewLabel("day(s)", 145, 19);
+			spinDailyDaysCount = NewSpin(79, 16, 80, 999);
+			lblDays = NewLabel("day(s)", 165, 19);
 			chkEveryWeekday = NewRadio("Every weekday", 3, 49, 0);
 			chkEveryWeekday.Size = new Size(150, 19);
 			Controls.AddRange(new Control[] { chkEveryDays, spinDailyDaysCount, lblDays, chkEveryWeekday });
-			chkEveryDays.Checked = true;
+			LoadFrom(new RecurrenceInfo());
 		}
 
 		protected override void LoadFrom(RecurrenceInfo ri)
@@ -142,9 +142,9 @@ namespace DevExpress.XtraScheduler.UI
 		public WeeklyRecurrenceControl()
 		{
 			Controls.Add(NewLabel("Recur every", 3, 19));
-			spinWeeklyWeeksCount = NewSpin(79, 16, 60, 99);
+			spinWeeklyWeeksCount = NewSpin(79, 16, 80, 99);
 			Controls.Add(spinWeeklyWeeksCount);
-			Controls.Add(NewLabel("week(s) on:", 145, 19));
+			Controls.Add(NewLabel("week(s) on:", 165, 19));
 			for (int d = 0; d < 7; d++)
 			{
 				int col = (d + 6) % 7; // Monday first
@@ -155,6 +155,7 @@ namespace DevExpress.XtraScheduler.UI
 				chkDays[d] = c;
 				Controls.Add(c);
 			}
+			LoadFrom(new RecurrenceInfo());
 		}
 
 		protected override void LoadFrom(RecurrenceInfo ri)
@@ -182,17 +183,17 @@ namespace DevExpress.XtraScheduler.UI
 		public MonthlyRecurrenceControl()
 		{
 			chkDay = NewRadio("Day", 3, 17, 0);
-			spinMonthlyDay = NewSpin(79, 16, 50, 31);
-			spinMonthlyMonthsCount = NewSpin(215, 16, 50, 99);
+			spinMonthlyDay = NewSpin(79, 16, 80, 31);
+			spinMonthlyMonthsCount = NewSpin(225, 16, 80, 99);
 			chkWeekOfMonth = NewRadio("The", 3, 49, 0);
 			cbMonthlyWeekOfMonth = NewCombo(79, 48, 70);
 			cbMonthlyWeekDays = NewCombo(151, 48, 100);
-			spinMonthlyWeekMonthsCount = NewSpin(215 + 80, 48, 50, 99);
+			spinMonthlyWeekMonthsCount = NewSpin(308, 48, 60, 99);
 			FillWeekOfMonth(cbMonthlyWeekOfMonth);
 			FillWeekDays(cbMonthlyWeekDays);
-			Controls.AddRange(new Control[] { chkDay, spinMonthlyDay, NewLabel("of every", 135, 19), spinMonthlyMonthsCount, NewLabel("month(s)", 270, 19),
+			Controls.AddRange(new Control[] { chkDay, spinMonthlyDay, NewLabel("of every", 165, 19), spinMonthlyMonthsCount, NewLabel("month(s)", 310, 19),
 				chkWeekOfMonth, cbMonthlyWeekOfMonth, cbMonthlyWeekDays, NewLabel("of every", 255, 51), spinMonthlyWeekMonthsCount });
-			chkDay.Checked = true;
+			LoadFrom(new RecurrenceInfo());
 		}
 
 		protected override void LoadFrom(RecurrenceInfo ri)
@@ -235,7 +236,7 @@ namespace DevExpress.XtraScheduler.UI
 		{
 			chkDay = NewRadio("Every", 3, 17, 0);
 			cbYearlyMonth = NewCombo(79, 16, 90);
-			spinYearlyDayNumber = NewSpin(175, 16, 50, 31);
+			spinYearlyDayNumber = NewSpin(175, 16, 80, 31);
 			chkWeekOfMonth = NewRadio("The", 3, 49, 0);
 			cbYearlyWeekOfMonth = NewCombo(79, 48, 70);
 			cbYearlyWeekDays = NewCombo(151, 48, 100);
@@ -246,7 +247,7 @@ namespace DevExpress.XtraScheduler.UI
 			FillWeekOfMonth(cbYearlyWeekOfMonth);
 			FillWeekDays(cbYearlyWeekDays);
 			Controls.AddRange(new Control[] { chkDay, cbYearlyMonth, spinYearlyDayNumber, chkWeekOfMonth, cbYearlyWeekOfMonth, cbYearlyWeekDays, lblYearlyOf, cbYearlyMonth1 });
-			chkDay.Checked = true;
+			LoadFrom(new RecurrenceInfo());
 		}
 
 		protected override void LoadFrom(RecurrenceInfo ri)

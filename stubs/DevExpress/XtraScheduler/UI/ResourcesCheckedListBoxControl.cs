@@ -37,6 +37,18 @@ namespace DevExpress.XtraScheduler.UI
 
 		void Fill()
 		{
+			// same resources as listed: just follow the reloaded objects
+			if (storage != null && storage.Resources.Count == Items.Count)
+			{
+				bool same = true;
+				for (int i = 0; i < Items.Count && same; i++)
+					same = Items[i].Value is Resource && ((Resource)Items[i].Value).Id.Equals(storage.Resources[i].Id);
+				if (same)
+				{
+					for (int i = 0; i < Items.Count; i++) Items[i].Value = storage.Resources[i];
+					return;
+				}
+			}
 			filling = true;
 			try
 			{
