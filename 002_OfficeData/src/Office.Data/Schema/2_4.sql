@@ -1,5 +1,5 @@
 -- Rentedex CRM database 2.4: tables, views and the rows a new database starts with.
--- Column types are the Jet type names (INTEGER/INT/LONG, BIT, DATETIME, CURRENCY/DECIMAL, DOUBLE, TEXT(n)/MEMO, LONGBINARY);
+-- Column types are the Jet type names (INTEGER/INT/LONG, BIT, DATETIME, CURRENCY/DECIMAL, DOUBLE, TEXT(n)/LONGTEXT, LONGBINARY);
 -- dates are stored as text 'yyyy-MM-dd HH:mm:ss', Yes/No values as 1/0.
 PRAGMA foreign_keys = ON;
 BEGIN TRANSACTION;
@@ -7,7 +7,7 @@ BEGIN TRANSACTION;
 -- Settings
 CREATE TABLE [Options] (
 	[Name] TEXT(50) PRIMARY KEY NOT NULL,
-	[Value] MEMO
+	[Value] LONGTEXT
 );
 CREATE TABLE [EntityType] (
 	Id_EntityType INT PRIMARY KEY NOT NULL,
@@ -224,7 +224,7 @@ CREATE TABLE [Companies] (
 	AnnualRevenue CURRENCY,
 	Industry_Id INT,
 	Source_Id INT,
-	Notes MEMO,
+	Notes LONGTEXT,
 	TreeNodes_Id INT,
 	Users_Id INT NOT NULL,
 	Private BIT NOT NULL DEFAULT 0,
@@ -269,7 +269,7 @@ CREATE TABLE [Contacts] (
 	Anniversary DATETIME,
 	MaritalStatus_Id INT,
 	Source_Id INT,
-	Notes MEMO,
+	Notes LONGTEXT,
 	TreeNodes_Id INT,
 	Users_Id INT NOT NULL,
 	Private BIT NOT NULL DEFAULT 0,
@@ -282,7 +282,7 @@ CREATE TABLE [Activities] (
 	Entities_Id INT,
 	Users_Id INT NOT NULL,
 	Subject TEXT(255),
-	Description MEMO,
+	Description LONGTEXT,
 	Location TEXT(255),
 	StartDate DATETIME,
 	EndDate DATETIME,
@@ -293,8 +293,8 @@ CREATE TABLE [Activities] (
 	ContactMode_Id INT,
 	Label_Id INT,
 	EventType INT NOT NULL DEFAULT 0,
-	ReminderInfo MEMO,
-	RecurrenceInfo MEMO,
+	ReminderInfo LONGTEXT,
+	RecurrenceInfo LONGTEXT,
 	ShowOnCalendar BIT NOT NULL DEFAULT 1,
 	Private BIT NOT NULL DEFAULT 0,
 	CreatedOn DATETIME NOT NULL,
@@ -306,7 +306,7 @@ CREATE TABLE [Contracts] (
 	[Number] TEXT(50),
 	[Date] DATETIME,
 	Subject TEXT(255),
-	Description MEMO,
+	Description LONGTEXT,
 	EntityType_Id INT,
 	Entities_Id INT,
 	ReprezentedBy TEXT(255),
@@ -319,7 +319,7 @@ CREATE TABLE [Contracts] (
 	BillingFrequency_Id INT,
 	DaysToPay INT,
 	ContractStatus_Id INT,
-	Notes MEMO,
+	Notes LONGTEXT,
 	TreeNodes_Id INT,
 	Users_Id INT NOT NULL,
 	Private BIT NOT NULL DEFAULT 0,
@@ -331,7 +331,7 @@ CREATE TABLE [Cases] (
 	Id_Cases INTEGER PRIMARY KEY AUTOINCREMENT,
 	Code TEXT(50) NOT NULL,
 	Subject TEXT(255) NOT NULL,
-	Description MEMO,
+	Description LONGTEXT,
 	EntityType_Id INT,
 	Entities_Id INT,
 	StartDate DATETIME,
@@ -340,7 +340,7 @@ CREATE TABLE [Cases] (
 	CaseSource_Id INT,
 	CaseStatus_Id INT,
 	Priority_Id INT,
-	Notes MEMO,
+	Notes LONGTEXT,
 	TreeNodes_Id INT,
 	Users_Id INT NOT NULL,
 	Private BIT NOT NULL DEFAULT 0,
@@ -372,7 +372,7 @@ CREATE TABLE [UserFields] (
 	[TextCombo2] TEXT(255),
 	[TextCombo3] TEXT(255),
 	[TextCombo4] TEXT(255),
-	[Memo0] MEMO,
+	[Memo0] LONGTEXT,
 	[DateTime0] DATETIME,
 	[DateTime1] DATETIME,
 	[DateTime2] DATETIME,
@@ -560,7 +560,7 @@ CREATE TABLE [FormLayouts] (
 	EntityType_Id INT NOT NULL,
 	Form INT NOT NULL,
 	Layout TEXT(100) NOT NULL,
-	Data MEMO,
+	Data LONGTEXT,
 	CreatedOn DATETIME NOT NULL,
 	UpdatedOn DATETIME
 );
@@ -571,9 +571,9 @@ CREATE TABLE [ReportLayouts] (
 	ReportName TEXT(255),
 	Description TEXT(255),
 	ShowInSection INT NOT NULL DEFAULT 0,
-	DataSource MEMO,
-	Layout MEMO,
-	LayoutOriginal MEMO,
+	DataSource LONGTEXT,
+	Layout LONGTEXT,
+	LayoutOriginal LONGTEXT,
 	CreatedOn DATETIME NOT NULL,
 	UpdatedOn DATETIME
 );
@@ -585,8 +585,8 @@ CREATE TABLE [MailMergeTemplates] (
 	MailMergeType INT NOT NULL DEFAULT 1,
 	TemplateFile TEXT(255),
 	TemplateData LONGBINARY,
-	DataSource MEMO,
-	MailMergeInfo MEMO,
+	DataSource LONGTEXT,
+	MailMergeInfo LONGTEXT,
 	CreatedOn DATETIME NOT NULL,
 	UpdatedOn DATETIME
 );
@@ -597,14 +597,14 @@ CREATE TABLE [Log] (
 	Source INT NOT NULL,
 	Action INT NOT NULL,
 	Entities_Id INT,
-	Description MEMO,
+	Description LONGTEXT,
 	Users_Id INT NOT NULL,
 	CreatedOn DATETIME NOT NULL
 );
 CREATE TABLE [Announcements] (
 	Id_Announcements INTEGER PRIMARY KEY AUTOINCREMENT,
 	Subject TEXT(255),
-	Body MEMO,
+	Body LONGTEXT,
 	DateFrom DATETIME NOT NULL,
 	DateTo DATETIME NOT NULL,
 	Teams_Id INT,
@@ -616,7 +616,7 @@ CREATE TABLE [Widgets] (
 	Users_Id INT NOT NULL,
 	WidgetType TEXT(100) NOT NULL,
 	WidgetName TEXT(100) NOT NULL,
-	Settings MEMO
+	Settings LONGTEXT
 );
 CREATE TABLE [ChatRooms] (
 	Id_Rooms INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -634,7 +634,7 @@ CREATE TABLE [ChatMessages] (
 	Id_Messages INTEGER PRIMARY KEY AUTOINCREMENT,
 	Rooms_Id INT NOT NULL,
 	Users_Id INT NOT NULL,
-	Message MEMO,
+	Message LONGTEXT,
 	[Time] DATETIME NOT NULL
 );
 
