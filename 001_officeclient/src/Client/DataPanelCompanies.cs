@@ -603,7 +603,7 @@ namespace Office.Client2
       int row_Id_Companies = GetFocused();
       if (row_Id_Companies > 0)
       {
-        ActivityTypes type = (ActivityTypes)(1 + mnuRows_AddActivity.ItemLinks.IndexOf(e.Link));
+        int type = (1 + mnuRows_AddActivity.ItemLinks.IndexOf(e.Link));
         ActivitiesProcess.OpenNew((int)type, 1, row_Id_Companies);
       }
     }

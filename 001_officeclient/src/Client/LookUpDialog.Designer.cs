@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Office.Client.Process;
+using Office.Client2.Process;
 
-namespace Office.Client
+namespace Office.Client2
 {
     public partial class LookUpDialog
     {

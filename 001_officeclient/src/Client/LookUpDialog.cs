@@ -4,9 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using Office.Client.Process;
+using Office.Client2.Process;
+using Resources2 = Office.Client2.Strings;
 
-namespace Office.Client
+namespace Office.Client2
 {
     public partial class LookUpDialog : DialogBase
     {
@@ -56,6 +57,11 @@ namespace Office.Client
 				this.txtFind.Text = value;
 				this.UpdateFilter();
 			}
+		}
+
+		public virtual int SelectedPk
+		{
+			get { return (this.SelectedRow == null) ? 0 : (int)this.SelectedRow[0]; }
 		}
 
 		public virtual DataRow SelectedRow
@@ -286,24 +292,9 @@ namespace Office.Client
 
 		#region Static constructors
 
-		public static Bitmap LookUpImage
-		{
-			get
-			{
-				Bitmap image = Properties.Resources.lookup;
-				image.MakeTransparent(Color.Magenta);
-				return image;
-			}
-		}
-
 		public static LookUpDialog LookUpCompanies()
 		{
 			LookUpDialog dialog = new LookUpDialog(Resources2.lookup_companies, PickList.Companies);
-
-			// Handle window size settings
-			dialog.keySettingsSize = "LookUpCompaniesSize";
-			if (Properties.Settings.Default[dialog.keySettingsSize] != null)
-				dialog.Size = Properties.Settings.Default.LookUpCompaniesSize;
 
 			dialog.AddSpringColumn("CompanyName", Resources2.ResourceManager.GetString("Companies_colCompanyName"), 100, ListSortDirection.Ascending);
 			return dialog;
@@ -313,11 +304,6 @@ namespace Office.Client
 		{
 			LookUpDialog dialog = new LookUpDialog(Resources2.lookup_contacts, PickList.Contacts);
 
-			// Handle window size settings
-			dialog.keySettingsSize = "LookUpContactsSize";
-			if (Properties.Settings.Default[dialog.keySettingsSize] != null)
-				dialog.Size = Properties.Settings.Default.LookUpContactsSize;
-
 			dialog.AddSpringColumn("_FullName", Resources2.ResourceManager.GetString("Contacts_colFullName"), 100, ListSortDirection.Ascending);
 			dialog.AddSpringColumn("CompanyName", Resources2.ResourceManager.GetString("Companies_colCompanyName"), 75, ListSortDirection.Ascending);
 			return dialog;
@@ -326,11 +312,6 @@ namespace Office.Client
 		public static LookUpDialog LookUpContracts()
 		{
 			LookUpDialog dialog = new LookUpDialog(Resources2.lookup_contracts, PickList.Contracts);
-
-			// Handle window size settings
-			dialog.keySettingsSize = "LookUpContractsSize";
-			if (Properties.Settings.Default[dialog.keySettingsSize] != null)
-				dialog.Size = Properties.Settings.Default.LookUpContractsSize;
 
 			dialog.AddColumn("Code", Resources2.ResourceManager.GetString("Contracts_colCode"), 100);
 			dialog.AddColumn("Number", Resources2.ResourceManager.GetString("Contracts_colNumber"), 75);
@@ -343,11 +324,6 @@ namespace Office.Client
 		public static LookUpDialog LookUpCases()
 		{
 			LookUpDialog dialog = new LookUpDialog(Resources2.lookup_cases, PickList.Cases);
-
-			// Handle window size settings
-			dialog.keySettingsSize = "LookUpCasesSize";
-			if (Properties.Settings.Default[dialog.keySettingsSize] != null)
-				dialog.Size = Properties.Settings.Default.LookUpCasesSize;
 
 			dialog.AddColumn("Code", Resources2.ResourceManager.GetString("Cases_colCode"), 100);
 			dialog.AddSpringColumn("Subject", Resources2.ResourceManager.GetString("Cases_colSubject"), 100);

@@ -12,7 +12,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Office.Client2.Process;
 using Office.Client2;
-using Office.Client2.Process.PickList;
+using static Office.Client2.Process.PickList;
 
 #endregion
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using DevExpress.XtraEditors.Controls;
-using Office.Client2.Process.PickList;
+using static Office.Client2.Process.PickList;
 using Office.Client2.Process;
 
 #endregion
@@ -96,7 +96,7 @@ namespace Office.Client2
 				}
 				catch
 				{
-					TaskDialog.Show(this, System.Drawing.SystemIcons.Error, Application.ProductName, Strings.mailmerge_errorloadingtemplate, Strings.mailmerge_errorloadingtemplate_info);
+					TaskDialog.Show(this, System.Drawing.SystemIcons.Error, Application.ProductName, Strings.mailmerge_errorloadingtemplate, Strings.mailmerge_errorloadingtemplate_info, new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
 					return;
 				}
 			}
@@ -216,7 +216,7 @@ namespace Office.Client2
 			}
 			catch
 			{
-				TaskDialog.Show(this.ParentForm, System.Drawing.SystemIcons.Exclamation, Application.ProductName, Strings.mailmerge_erroropentemplate, Strings.mailmerge_erroropentemplate_info);
+				TaskDialog.Show(this.ParentForm, System.Drawing.SystemIcons.Exclamation, Application.ProductName, Strings.mailmerge_erroropentemplate, Strings.mailmerge_erroropentemplate_info, new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
 			}
 			return;
 		}
@@ -234,7 +234,7 @@ namespace Office.Client2
 			}
 			catch
 			{
-				TaskDialog.Show(this.ParentForm, System.Drawing.SystemIcons.Exclamation, Application.ProductName, Strings.mailmerge_erroropentemplate, Strings.mailmerge_erroropentemplate_info);
+				TaskDialog.Show(this.ParentForm, System.Drawing.SystemIcons.Exclamation, Application.ProductName, Strings.mailmerge_erroropentemplate, Strings.mailmerge_erroropentemplate_info, new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
 			}
 			return;
 		}
@@ -254,7 +254,7 @@ namespace Office.Client2
 				}
 				catch
 				{
-					TaskDialog.Show(this.ParentForm, System.Drawing.SystemIcons.Exclamation, Application.ProductName, Strings.mailmerge_errorsavetemplate, Strings.mailmerge_errorsavetemplate_info);
+					TaskDialog.Show(this.ParentForm, System.Drawing.SystemIcons.Exclamation, Application.ProductName, Strings.mailmerge_errorsavetemplate, Strings.mailmerge_errorsavetemplate_info, new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
 					return;
 				}
 			}

@@ -14,6 +14,7 @@ using DevExpress.XtraReports.UI;
 using Office.Client2.Process;
 using Office.Client2.Properties;
 using Office.Data;
+using Entities = Office.Data.EntityType;
 
 namespace Office.Client2 {
 
@@ -294,7 +295,7 @@ namespace Office.Client2 {
 		/// </summary>
 		private void mnuTools_CustomizeFields_ItemClick(object sender, ItemClickEventArgs e) {
 
-			UserFieldsSetupDialog dialog = new UserFieldsSetupDialog((int)Office.Data.Entities.Cases);
+			UserFieldsSetupDialog dialog = new UserFieldsSetupDialog((int)Office.Data.EntityType.Cases);
 
 			if (dialog.ShowDialog(this) == DialogResult.OK) {
 				panelDataEntry.RefreshUserFields();

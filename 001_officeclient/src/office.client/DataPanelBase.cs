@@ -148,7 +148,7 @@ namespace Office.Client2
         {
         }
 
-        public virtual EntityInfo[] GetSelection()
+        public virtual Office.Data.EntityInfo[] GetSelection()
         {
             return null;
         }

@@ -5,13 +5,13 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace Office.Client {
+namespace Office.Client2 {
 
-	public class ImportContacts : FormBase {
+	public class ImportContacts : ImportFormBase {
 
 		private ImporterContacts importer = new ImporterContacts();
 		private IContainer components;
-		private HeaderStrip headerStripTop;
+		private ToolStrip headerStripTop;
 		private ToolStripComboBox toolTablesCombo;
 		private ToolStripComboBox toolImportMode;
 		private SplitContainer splitContainer;
@@ -68,12 +68,7 @@ namespace Office.Client {
 			}
 
 			//init
-			SetIcon(Properties.Resources.import);
 			this.Font = SystemFonts.DefaultFont;
-
-			//header
-			this.headerStripTop.BkStartColor = ProfessionalColors.ToolStripGradientMiddle;
-			this.headerStripTop.BkFinishColor = ProfessionalColors.ToolStripGradientMiddle;
 
 			//labels
 			var resources = new ComponentResourceManager(GetType());
@@ -94,10 +89,6 @@ namespace Office.Client {
 			this.Localize(resources, "lblInputRows");
 			this.Localize(resources, "pageSource");
 			this.Localize(resources, "pagePreview");
-
-			//images
-			this.toolLoad.Image = Properties.Resources.loadfile;
-			this.toolImport.Image = Properties.Resources.importdata;
 		}
 
 		public static void Open() {
@@ -112,15 +103,13 @@ namespace Office.Client {
 		}
 
 		private void ImportContacts_Load(object sender, EventArgs e) {
-			this.RestoreForm("ImportContacts");
-			this.RestoreSplitter(this.splitContainer, "ImportContacts");
+			this.RestoreFormStatus();
 			this.toolImportMode.SelectedIndex = 0;
 			this.UpdateInputCount(null);
 		}
 
 		private void ImportContacts_FormClosing(object sender, FormClosingEventArgs e) {
-			this.SaveSplitter(this.splitContainer, "ImportContacts");
-			this.SaveForm("ImportContacts");
+			this.SaveFormStatus();
 		}
 
 		private void UpdatePreview(string table) {
@@ -151,21 +140,7 @@ namespace Office.Client {
 			this.gridPreview.Columns["TreeNodes_Id"].Visible = false;
 			this.gridPreview.Columns["Users_Id"].Visible = false;
 			this.gridPreview.Columns["Private"].Visible = false;
-			this.gridPreview.Columns["_Category"].DisplayIndex = 3;
-			this.gridPreview.Columns["_Status"].DisplayIndex = 4;
 			this.gridPreview.Columns["_FullName"].Visible = false;
-			this.gridPreview.Columns["_CompanyName"].DisplayIndex = 5;
-			this.gridPreview.Columns["_MaritalStatus"].DisplayIndex = 35;
-			this.gridPreview.Columns["_Location"].Visible = false;
-			this.gridPreview.Columns["_Phone"].Visible = false;
-			this.gridPreview.Columns["_Mobile"].Visible = false;
-			this.gridPreview.Columns["_Personal"].Visible = false;
-
-			this.gridPreview.Columns["_Category"].HeaderText = "Category";
-			this.gridPreview.Columns["_Status"].HeaderText = "Status";
-			this.gridPreview.Columns["_CompanyName"].HeaderText = "Company";
-			this.gridPreview.Columns["_MaritalStatus"].HeaderText = "Marital Status";
-			this.gridPreview.Columns["_Owner"].HeaderText = "User";
 		}
 
 		private void UpdateInputCount(string table) {
@@ -187,7 +162,7 @@ namespace Office.Client {
 					this.toolTablesCombo.EndUpdate();
 					this.toolTablesCombo.SelectedIndex = 0;
 				} else {
-					TaskDialog.Show(this, SystemIcons.Exclamation, Application.ProductName, Resources.import_loaderror, Resources.import_loaderror_info, new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
+					TaskDialog.Show(this, SystemIcons.Exclamation, Application.ProductName, Strings.import_loaderror, Strings.import_loaderror_info, new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
 				}
 			}
 		}
@@ -208,7 +183,7 @@ namespace Office.Client {
 			this.importer.ImportMode = (ImportMode)this.toolImportMode.SelectedIndex;
 
 			int[] result = this.importer.Import();
-			TaskDialog.Show(this, SystemIcons.Information, Application.ProductName, Resources.import_contacts_summary, string.Format(Resources.import_contacts_summary_info, result[0], result[1]), new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
+			TaskDialog.Show(this, SystemIcons.Information, Application.ProductName, Strings.import_contacts_summary, string.Format(Strings.import_contacts_summary_info, result[0], result[1]), new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
 		}
 
 		private void gridSource_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e) {
@@ -255,6 +230,16 @@ namespace Office.Client {
 			}
 		}
 
+		private void Localize(ComponentResourceManager resources, string name) {
+			Control[] controls = this.Controls.Find(name, true);
+			ToolStripItem[] items = this.headerStripTop.Items.Find(name, true);
+			if (controls.Length > 0) {
+				resources.ApplyResources(controls[0], name);
+			} else if (items.Length > 0) {
+				resources.ApplyResources(items[0], name);
+			}
+		}
+
 		#region Dispose
 
 		protected override void Dispose(bool disposing) {
@@ -290,7 +275,7 @@ namespace Office.Client {
 			this.gridSource = new System.Windows.Forms.DataGridView();
 			this.pagePreview = new System.Windows.Forms.TabPage();
 			this.gridPreview = new System.Windows.Forms.DataGridView();
-			this.headerStripTop = new Office.Client.HeaderStrip();
+			this.headerStripTop = new System.Windows.Forms.ToolStrip();
 			this.toolLoad = new System.Windows.Forms.ToolStripButton();
 			this.toolTablesCombo = new System.Windows.Forms.ToolStripComboBox();
 			this.toolImportMode = new System.Windows.Forms.ToolStripComboBox();
@@ -550,10 +535,7 @@ namespace Office.Client {
 			this.headerStripTop.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
 			this.headerStripTop.AutoSize = false;
-			this.headerStripTop.BkFinishColor = System.Drawing.SystemColors.ButtonShadow;
-			this.headerStripTop.BkStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
 			this.headerStripTop.Dock = System.Windows.Forms.DockStyle.None;
-			this.headerStripTop.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
 			this.headerStripTop.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
 			this.headerStripTop.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolLoad,
@@ -736,21 +718,21 @@ namespace Office.Client {
 			// 
 			this.address2ToolStripMenuItem.Name = "address2ToolStripMenuItem";
 			this.address2ToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
-			this.address2ToolStripMenuItem.Tag = "City";
+			this.address2ToolStripMenuItem.Tag = "Cities_Id";
 			this.address2ToolStripMenuItem.Text = "City";
 			// 
 			// phone1ToolStripMenuItem
 			// 
 			this.phone1ToolStripMenuItem.Name = "phone1ToolStripMenuItem";
 			this.phone1ToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
-			this.phone1ToolStripMenuItem.Tag = "County";
+			this.phone1ToolStripMenuItem.Tag = "Counties_Id";
 			this.phone1ToolStripMenuItem.Text = "County";
 			// 
 			// phone2ToolStripMenuItem
 			// 
 			this.phone2ToolStripMenuItem.Name = "phone2ToolStripMenuItem";
 			this.phone2ToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
-			this.phone2ToolStripMenuItem.Tag = "Country";
+			this.phone2ToolStripMenuItem.Tag = "Countries_Id";
 			this.phone2ToolStripMenuItem.Text = "Country";
 			// 
 			// phone3ToolStripMenuItem
@@ -897,7 +879,7 @@ namespace Office.Client {
 			// 
 			this.birthdayToolStripMenuItem.Name = "birthdayToolStripMenuItem";
 			this.birthdayToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
-			this.birthdayToolStripMenuItem.Tag = "Birthday";
+			this.birthdayToolStripMenuItem.Tag = "BirthDay";
 			this.birthdayToolStripMenuItem.Text = "Birthday";
 			// 
 			// maritalStatusToolStripMenuItem

@@ -146,6 +146,7 @@ namespace DevExpress.XtraEditors.Controls
 		public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName, 0) { }
 		public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, caption, 0) { }
 		public LookUpColumnInfo(string fieldName, int width) : this(fieldName, fieldName, width) { }
+		public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption, width) { }
 		public LookUpColumnInfo(string fieldName, string caption, int width) { FieldName = fieldName; Caption = caption; Width = width; Visible = true; }
 		public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
 			: this(fieldName, caption, width) { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }

@@ -150,7 +150,7 @@ namespace Office.Client2
 				// Verify permissions for delete
 				for (int i = 0; i < dataRows.Length; i++)
 				{
-					if (Program.UserContext.CanDelete(UserAction.Cases, (int)dataRows[i]["Users_Id"]))
+					if (Program.UserContext.CanDelete((int)Office.Data.EntityType.Cases, (int)dataRows[i]["Users_Id"]))
 					{
 						canDelete.Add((int)dataRows[i]["Id_Cases"]);
 					}

@@ -1,10 +1,10 @@
 using System;
 using System.Data;
 
-using Office.Client.Process;
+using Office.Client2.Process;
 using Office.Data;
 
-namespace Office.Client
+namespace Office.Client2
 {
     internal class ImporterCompanies : ImporterBase
     {
@@ -97,7 +97,7 @@ namespace Office.Client
             }
         }
 
-        public int[] Import()
+        public int[] Import(string[] mappings, bool updateOnlyMapped)
         {
             FinalDataSet = BizFactory.GetInstance().CompaniesBiz.Read(Program.UserContext.Ticket);
 
@@ -115,7 +115,7 @@ namespace Office.Client
 
                 if (finalRows.Length == 0)
                 {
-                    if ((ImportMode == ImportMode.Both) || (ImportMode == ImportMode.New))
+                    if ((ImportMode == ImportMode.All) || (ImportMode == ImportMode.New))
                     {
                         CompaniesDataSet.CompaniesRow finalRow = FinalDataSet.Companies.NewCompaniesRow();
 
@@ -138,7 +138,7 @@ namespace Office.Client
                 }
                 else
                 {
-                    if ((ImportMode == ImportMode.Both) || (ImportMode == ImportMode.Existing))
+                    if ((ImportMode == ImportMode.All) || (ImportMode == ImportMode.Existing))
                     {
                         CompaniesDataSet.CompaniesRow finalRow = (CompaniesDataSet.CompaniesRow)finalRows[0];
 
@@ -146,7 +146,7 @@ namespace Office.Client
                         {
                             for (int index = 1; index < FinalDataSet.Companies.Columns.Count; index++)
                             {
-                                if (!FinalDataSet.Companies.Columns[index].ReadOnly)
+                                if (!FinalDataSet.Companies.Columns[index].ReadOnly && (!updateOnlyMapped || Array.IndexOf(mappings, FinalDataSet.Companies.Columns[index].ColumnName) >= 0))
                                     finalRow[index] = sourceRow[index];
                             }
 

@@ -1,7 +1,8 @@
+extern alias Jet;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
+using Jet::System.Data.OleDb;
 using System.IO;
 using System.Runtime.Remoting;
 using DevExpress.XtraExport;

@@ -1,5 +1,4 @@
 using Office.Data;
-using Office.Data.PickListsDataSetTableAdapters;
 
 namespace Office.Client2.Process
 {

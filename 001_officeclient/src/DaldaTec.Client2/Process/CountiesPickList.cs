@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 using Office.Data;
-using Office.Data.PickListsDataSetTableAdapters;
 
 namespace Office.Client2.Process
 {

@@ -1,4 +1,3 @@
-using Office.Data.PickListsDataSetTableAdapters;
 
 namespace Office.Client2.Process
 {

@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 
 using Office.Data;
-using Office.Data.PickListsDataSetTableAdapters;
 using DevExpress.XtraGrid.Columns;
 
 namespace Office.Client2.Process

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Office.Data.PickListsDataSetTableAdapters;
 
 namespace Office.Client2.Process
 {

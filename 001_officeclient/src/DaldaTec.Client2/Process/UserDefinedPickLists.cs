@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 using Office.Data;
-using Office.Data.PickListsDataSetTableAdapters;
-using Office.Data.UserDefsDataSetTableAdapters;
 
 namespace Office.Client2.Process
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Data;
 
-using Office.Data.PickListsDataSetTableAdapters;
 
 namespace Office.Client2.Process
 {

@@ -222,7 +222,7 @@ namespace Office.Client2
             ActivitiesModuleData md = new ActivitiesModuleData();
             md.MainData = Office.Client2.Process.ActivitiesProcess.Read();
             md.ReportsData = Office.Client2.Process.ReportLayoutsProcess.Read((int)EntityType.Activities, ReportSection.Show);
-            md.MailMergeTemplatesData = Office.Client2.Process.MailMergeTemplatesProcess.Read((int)EntityType.Activities, new int[] { (int)MailMergeTemplateType.Letter, (int)MailMergeTemplateType.Fax });
+            md.MailMergeTemplatesData = Office.Client2.Process.MailMergeTemplatesProcess.Read((int)EntityType.Activities, new int[] { 2, 10 });
             e.Result = md;
         }
 

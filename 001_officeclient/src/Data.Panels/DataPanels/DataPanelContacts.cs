@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
 using Office.Data;
+using EntityTypes = Office.Data.EntityType;
 using Office.Client2.Process;
 
 namespace Office.Client2
@@ -319,7 +320,7 @@ namespace Office.Client2
 				reportItem = new BarButtonItem(barManager, "   " + row.ReportName);
 				reportItem.Tag = row.Id_ReportLayouts;
 				reportItem.ItemClick += new ItemClickEventHandler(ReportItem_ItemClick);
-				if ((row.ShowInSection & (int)ReportLayoutSections.Grid) > 0)
+				if ((row.ShowInSection & (int)ReportSection.ListBySelection) > 0)
 				{
 					toolReports.ItemLinks.Insert(toolReports_RunReport.Links[0], reportItem);
 				}
@@ -359,7 +360,7 @@ namespace Office.Client2
 			ReportLayoutsProcess process = new ReportLayoutsProcess(layoutId);
 
 			if ((process.ReportLayoutRow.ShowInSection &
-				(int)ReportLayoutSections.Grid) > 0)
+				(int)ReportSection.ListBySelection) > 0)
 			{
 				int result = ReportSelectionDialog.Open(this.ParentForm,
 					process.ReportLayoutRow.ReportName,
@@ -436,7 +437,7 @@ namespace Office.Client2
 			{
 				if (txtSearch.Text.Trim().Length > 0)
 				{
-					return DataPanelContacts.MakeFilter(
+					return MakeFilter(
 						gridControl, txtSearch.Text.Trim());
 				}
 

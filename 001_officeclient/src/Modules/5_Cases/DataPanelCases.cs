@@ -895,17 +895,17 @@ namespace Office.Client2
 			ReportLayoutsProcess process = new ReportLayoutsProcess((int)e.Item.Tag);
 			if ((process.ReportLayoutRow.ShowInSection & 2) > 0)
 			{
-				ReportSelectionResult result = ReportSelectionDialog.Open(ParentForm, process.ReportLayoutRow.ReportName, process.ReportLayoutRow.IsDescriptionNull() ? string.Empty : process.ReportLayoutRow.Description, gridManager.GetSelection(false).Length, gridManager.GetValues("Id_Cases").Length);
+				int result = ReportSelectionDialog.Open(ParentForm, process.ReportLayoutRow.ReportName, process.ReportLayoutRow.IsDescriptionNull() ? string.Empty : process.ReportLayoutRow.Description, gridManager.GetSelection(false).Length, gridManager.GetValues("Id_Cases").Length);
 				int[] idCases = null;
 				switch (result)
 				{
-					case ReportSelectionResult.Cancel:
+					case 0:
 						idCases = new int[] { };
 						break;
-					case ReportSelectionResult.Selected:
+					case 1:
 						idCases = gridManager.GetValues(gridManager.GetSelection(false), "Id_Cases");
 						break;
-					case ReportSelectionResult.All:
+					case 2:
 						idCases = gridManager.GetValues("Id_Cases");
 						break;
 					default:
@@ -925,17 +925,17 @@ namespace Office.Client2
 		private void MailMergeTemplateItem_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			MailMergeTemplatesProcess process = new MailMergeTemplatesProcess((int)e.Item.Tag);
-			MailMergeSelectionResult result = MailMergeSelectionDialog.Open(ParentForm, process.MailMergeTemplateRow.TemplateName, process.MailMergeTemplateRow.IsDescriptionNull() ? string.Empty : process.MailMergeTemplateRow.Description, gridManager.GetSelection(false).Length, gridManager.GetValues("Id_Cases").Length);
+			int result = MailMergeSelectionDialog.Open(ParentForm, process.MailMergeTemplateRow.TemplateName, process.MailMergeTemplateRow.IsDescriptionNull() ? string.Empty : process.MailMergeTemplateRow.Description, gridManager.GetSelection(false).Length, gridManager.GetValues("Id_Cases").Length);
 			int[] idCases = null;
 			switch (result)
 			{
-				case MailMergeSelectionResult.Cancel:
+				case 0:
 					idCases = new int[] { };
 					break;
-				case MailMergeSelectionResult.Selected:
+				case 1:
 					idCases = gridManager.GetValues(gridManager.GetSelection(false), "Id_Cases");
 					break;
-				case MailMergeSelectionResult.All:
+				case 2:
 					idCases = gridManager.GetValues("Id_Cases");
 					break;
 				default:

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Office.Client2.Process;
-using Office.Client2.Process.PickList;
+using static Office.Client2.Process.PickList;
 using Office.Data;
 
 namespace Office.Client2

@@ -86,16 +86,16 @@ using Office.Client2.Modules.Cases;
 
         switch( selected )
         {
-          case (int)EntityTypeConstants.Company :
+          case (int)Office.Data.EntityType.Companies :
             dialog = LookUpDialog.LookUpCompanies();  
             break;
-          case (int)EntityTypeConstants.Contact :
+          case (int)Office.Data.EntityType.Contacts :
             dialog = LookUpDialog.LookUpContacts();
             break;
-          case (int)EntityTypeConstants.Contract :
+          case (int)Office.Data.EntityType.Contracts :
             dialog = LookUpDialog.LookUpContracts();
             break;
-          case (int)EntityTypeConstants.Case :
+          case (int)Office.Data.EntityType.Cases :
             dialog = LookUpDialog.LookUpCases();
             break;
         }
@@ -133,20 +133,20 @@ using Office.Client2.Modules.Cases;
         
         switch( selected )
         {
-          case (int)EntityTypeConstants.Company :
+          case (int)Office.Data.EntityType.Companies :
             this.AddColumn("CompanyName", "Company", 100, ColumnSortOrder.Ascending );
             this.EditControl.Properties.PopupWidth = 200;
             LocalizationManager.LocalizeLookUpEdit(StringsCompanies.ResourceManager, this.EditControl, "CompaniesLookUp");
             this.Databind( Process.PickList.Companies.Table, "Id_Companies", "CompanyName" );
             break;
-          case (int)EntityTypeConstants.Contact :
+          case (int)Office.Data.EntityType.Contacts :
             this.AddColumn("_FullName", "Full Name", 100, ColumnSortOrder.Ascending );
             this.AddColumn("CompanyName", "Company", 100, ColumnSortOrder.None );
             this.EditControl.Properties.PopupWidth = 300;
             LocalizationManager.LocalizeLookUpEdit(StringsContacts.ResourceManager, this.EditControl, "ContactsLookUp");
             this.Databind( Process.PickList.Contacts.Table, "Id_Contacts", "_FullName" );
             break;
-          case (int)EntityTypeConstants.Contract :
+          case (int)Office.Data.EntityType.Contracts :
             this.AddColumn("Code", "Code", 80 );
             this.AddDateColumn( "Date", "Date", 55, ColumnSortOrder.Ascending, PersonalizationHelper.ShortDateFormat );
             this.AddColumn("Subject", "Title", 100 );
@@ -156,7 +156,7 @@ using Office.Client2.Modules.Cases;
             LocalizationManager.LocalizeLookUpEdit(StringsContracts.ResourceManager, this.EditControl, "ContractsLookUp");
             this.Databind( Process.PickList.Contracts.Table, "Id_Contracts", "Code" );
             break;
-          case (int)EntityTypeConstants.Case :
+          case (int)Office.Data.EntityType.Cases :
             this.AddColumn("Code", "Code", 80 );
             this.AddColumn("Subject", "Title", 100 );
             this.AddColumn("_Regarding", "Regarding", 75 );

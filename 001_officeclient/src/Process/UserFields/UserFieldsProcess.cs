@@ -2,7 +2,7 @@ namespace Office.Client2.Process
 {
   using System.Data;
   using Office.Data;
-  using Office.Client2.Process.PickList;
+  using static Office.Client2.Process.PickList;
 
   public class UserFieldsProcess : BaseProcess
   {

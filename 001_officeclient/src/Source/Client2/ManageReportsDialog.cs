@@ -12,7 +12,7 @@ namespace Office.Client2
 	using DevExpress.XtraGrid.Views.BandedGrid;
 	using DevExpress.XtraEditors.Repository;
 	using DevExpress.XtraBars;
-using Office.Client2.Process.PickList;
+using static Office.Client2.Process.PickList;
 
 	public class ManageReportsDialog : Office.Client2.DialogBase
 	{

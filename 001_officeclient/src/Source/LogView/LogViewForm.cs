@@ -246,7 +246,7 @@ namespace Office.Client2
 			if (TaskDialog.Show(this, System.Drawing.SystemIcons.Question, Application.ProductName,
 				Strings.ask_delete_log, Strings.ask_delete_log_info,
 				new string[] { Strings.button_delete_all, Strings.button_dontdelete },
-				TaskDialogButton.Button1, TaskDialogButton.Button2) == TaskDialogButton.Button1)
+				TaskDialogButton.Button1, TaskDialogButton.Button2) == TaskDialogResult.Button1)
 			{
 				ManagementProcess.ClearLog();
 				RefreshData();

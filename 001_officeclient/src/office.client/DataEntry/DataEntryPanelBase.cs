@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
+using Padding = DevExpress.XtraLayout.Utils.Padding;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 

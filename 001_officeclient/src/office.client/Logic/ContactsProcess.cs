@@ -55,7 +55,7 @@ namespace Office.Client2.Process
 
         public override int EntityType
         {
-            get { return (int)WellKnownEntityTypes.Contact; }
+            get { return (int)Office.Data.EntityType.Contacts; }
         }
 
         public override bool IsNew
@@ -269,9 +269,9 @@ namespace Office.Client2.Process
 
         public static ContactsDataSet ReadByEntity(int EntityType, int pk)
         {
-            switch ((WellKnownEntityTypes)EntityType)
+            switch ((Office.Data.EntityType)EntityType)
             {
-                case WellKnownEntityTypes.Company:
+                case Office.Data.EntityType.Companies:
                     return ReadByCompany(pk);
                 default:
                     throw new ArgumentException();

@@ -9,7 +9,7 @@ using System.Runtime.Remoting.Channels.Tcp;
 using Office.Data;
 #endregion
 
-namespace Office.Client.Process
+namespace Office.Client2.Process
 {
     #region Class Description
     /// <summary>
@@ -35,8 +35,8 @@ namespace Office.Client.Process
         public static BizFactory GetInstance()
         {
             if (_instance == null ||
-                (_instance.channel==null && Office.Client.Properties.Settings.Default.UseRemote)  ||
-                (_instance.channel!=null && !Office.Client.Properties.Settings.Default.UseRemote)     )
+                (_instance.channel==null && Office.Client2.Properties.Settings.Default.UseRemote)  ||
+                (_instance.channel!=null && !Office.Client2.Properties.Settings.Default.UseRemote)     )
             {
                 _instance = new BizFactory();
             }
@@ -53,7 +53,7 @@ namespace Office.Client.Process
         #region Constructor
         private BizFactory()
         {
-            if (Office.Client.Properties.Settings.Default.UseRemote)
+            if (Office.Client2.Properties.Settings.Default.UseRemote)
             {
                 this.channel = new TcpChannel();
                 ChannelServices.RegisterChannel(channel, false);
@@ -74,8 +74,8 @@ namespace Office.Client.Process
         {
             return Activator.GetObject
                 (remoteType, "tcp://" + 
-                    Office.Client.Properties.Settings.Default.RemoteServer + ":" + 
-                    Office.Client.Properties.Settings.Default.RemotePort + "/Office." + remoteType.Name);
+                    Office.Client2.Properties.Settings.Default.RemoteServer + ":" + 
+                    Office.Client2.Properties.Settings.Default.RemotePort + "/Office." + remoteType.Name);
         }
 
         #region Properties
@@ -187,6 +187,61 @@ namespace Office.Client.Process
                     return new Office.Data.CasesBiz();
                 else
                     return (CasesBiz)RemoteObject(typeof(Office.Data.CasesBiz));
+            }
+        }
+
+        public FilesBiz FilesBiz
+        {
+            get
+            {
+                if (this.channel == null)
+                    return new Office.Data.FilesBiz();
+                else
+                    return (FilesBiz)RemoteObject(typeof(Office.Data.FilesBiz));
+            }
+        }
+
+        public FormLayoutsBiz FormLayoutsBiz
+        {
+            get
+            {
+                if (this.channel == null)
+                    return new Office.Data.FormLayoutsBiz();
+                else
+                    return (FormLayoutsBiz)RemoteObject(typeof(Office.Data.FormLayoutsBiz));
+            }
+        }
+
+        public MailMergeTemplatesBiz MailMergeTemplatesBiz
+        {
+            get
+            {
+                if (this.channel == null)
+                    return new Office.Data.MailMergeTemplatesBiz();
+                else
+                    return (MailMergeTemplatesBiz)RemoteObject(typeof(Office.Data.MailMergeTemplatesBiz));
+            }
+        }
+
+        public ReportLayoutsBiz ReportLayoutsBiz
+        {
+            get
+            {
+                if (this.channel == null)
+                    return new Office.Data.ReportLayoutsBiz();
+                else
+                    return (ReportLayoutsBiz)RemoteObject(typeof(Office.Data.ReportLayoutsBiz));
+            }
+        }
+
+        public UserFieldsBiz UserFieldsBiz
+        {
+            get
+            {
+                if (this.channel == null)
+                    return new Office.Data.UserFieldsBiz();
+                else
+                    return (UserFieldsBiz)RemoteObject(typeof(Office.Data.UserFieldsBiz));
             }
         }
 

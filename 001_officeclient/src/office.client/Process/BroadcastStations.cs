@@ -1,4 +1,4 @@
-namespace Office.Client.Process
+namespace Office.Client2.Process
 {
     public class BroadcastStation
     {
@@ -11,11 +11,11 @@ namespace Office.Client.Process
             CasesProcess.OnChanged();
         }
 
-        public static void CompaniesChanged(ChageMode change)
+        public static void CompaniesChanged(ChangeMode change)
         {
             CompaniesProcess.OnChanged();
 
-            if ((change & ChageMode.Delete) == ChageMode.Delete)
+            if ((change & ChangeMode.Delete) == ChangeMode.Delete)
             {
                 ContactsProcess.OnChanged();
                 ActivitiesProcess.OnChanged();
@@ -24,11 +24,11 @@ namespace Office.Client.Process
             }
         }
 
-        public static void ContactsChanged(ChageMode change)
+        public static void ContactsChanged(ChangeMode change)
         {
             ContactsProcess.OnChanged();
 
-            if ((change & ChageMode.Delete) == ChageMode.Delete)
+            if ((change & ChangeMode.Delete) == ChangeMode.Delete)
             {
                 ActivitiesProcess.OnChanged();
                 ContractsProcess.OnChanged();
@@ -36,26 +36,26 @@ namespace Office.Client.Process
             }
         }
 
-        public static void ActivitiesChanged(ChageMode change)
+        public static void ActivitiesChanged(ChangeMode change)
         {
             ActivitiesProcess.OnChanged();
         }
 
-        public static void ContractsChanged(ChageMode change)
+        public static void ContractsChanged(ChangeMode change)
         {
             ContractsProcess.OnChanged();
 
-            if ((change & ChageMode.Delete) == ChageMode.Delete)
+            if ((change & ChangeMode.Delete) == ChangeMode.Delete)
             {
                 ActivitiesProcess.OnChanged();
             }
         }
 
-        public static void CasesChanged(ChageMode change)
+        public static void CasesChanged(ChangeMode change)
         {
             CasesProcess.OnChanged();
 
-            if ((change & ChageMode.Delete) == ChageMode.Delete)
+            if ((change & ChangeMode.Delete) == ChangeMode.Delete)
             {
                 ActivitiesProcess.OnChanged();
             }

@@ -2,18 +2,18 @@ using System;
 using Office.Data;
 using System.Data;
 
-using Office.Client.Properties;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-namespace Office.Client.Process
+namespace Office.Client2.Process
 {
-    public class ContractsProcess : BaseProcess
+    public class ContractsProcess : EntityProcess
     {
         #region Class' members
 
         protected ContractsDataSet dataSet;
         protected ContractsDataSet.ContractsRow dataRow;
+        protected ContractsDataSet.UserFieldsRow dataRowExtra;
 
         #endregion
 
@@ -41,6 +41,31 @@ namespace Office.Client.Process
             get { return this.dataRow; }
         }
 
+        public ContractsDataSet.UserFieldsRow DataRowExtra
+        {
+            get { return this.dataRowExtra; }
+        }
+
+        public override int EntityPk
+        {
+            get { return (this.dataRow != null) ? this.dataRow.Id_Contracts : -1; }
+        }
+
+        public override int EntityType
+        {
+            get { return 4; }
+        }
+
+        public override bool IsNew
+        {
+            get { return (this.dataRow != null) && (this.dataRow.RowState == DataRowState.Detached); }
+        }
+
+        public override bool IsActive
+        {
+            get { return true; }
+        }
+
 
         /// <summary>
         /// Initialize dataset with new record
@@ -62,7 +87,10 @@ namespace Office.Client.Process
             this.dataRow.Currency_Id = 1;
             this.dataRow.ContractValueInterval_Id = 1;
             this.dataRow.Users_Id = Program.UserContext.User.Id_Users;
-            this.dataRow.Private = false;        
+            this.dataRow.Private = false;
+
+            this.dataRowExtra = (ContractsDataSet.UserFieldsRow)this.CreateNewExtraRow(this.dataSet);
+            this.dataSet.AcceptChanges();
         }
 
 
@@ -70,10 +98,24 @@ namespace Office.Client.Process
         /// Initialize dataset with some record
         /// </summary>
         /// <param name="pk"></param>
-        public void Edit(int pk)
+        public bool Edit(int pk)
         {
-            dataSet = Read(pk);
+            ContractsDataSet ds = Read(pk);
+            if (ds.Contracts.Count == 0)
+                return false;
+            dataSet = ds;
             this.dataRow = this.dataSet.Contracts.FindById_Contracts(pk);
+
+            // user fields of this record, or a new empty row
+            DataRow[] rows = this.dataRow.GetChildRows("Contracts_UserFields");
+            if (rows.Length == 1)
+                this.dataRowExtra = (ContractsDataSet.UserFieldsRow)rows[0];
+            else
+                this.dataRowExtra = (ContractsDataSet.UserFieldsRow)this.CreateNewExtraRow(this.dataSet);
+            this.dataSet.AcceptChanges();
+
+            Track(EntityPk, this.dataRow.Code, TrackedOperation.Read);
+            return true;
         }
 
         /// <summary>
@@ -81,9 +123,10 @@ namespace Office.Client.Process
         /// </summary>
         public void Delete()
         {
+            this.CheckDeletePermissions(this.dataRow);
             // if record is new or it is not found in dataSet we dont need to delete it
             if (this.dataRow.RowState != DataRowState.Detached)
-                Delete(this.dataRow.Id_Contracts);
+                Delete(new int[] { this.dataRow.Id_Contracts });
             this.dataRow = null;
         }
 
@@ -98,6 +141,10 @@ namespace Office.Client.Process
             // if its new we add it to dataset
             if (this.dataRow.RowState == DataRowState.Detached)
                 this.dataSet.Contracts.AddContractsRow(this.dataRow);
+            if (this.dataRowExtra.RowState == DataRowState.Detached)
+                this.dataSet.UserFields.AddUserFieldsRow(this.dataRowExtra);
+            if (this.IsExtraVoid(this.dataRowExtra))
+                this.dataRowExtra.Delete();
 
             try
             {
@@ -105,8 +152,11 @@ namespace Office.Client.Process
                 if (!dataSet.HasChanges())
                     return;
 
+                this.CheckUpdatePermissions(this.dataRow);
+                PrepareRow(this.dataRow);
+
                 // update dataset
-                int pk = ObjectsFactory.ContractsBiz.Update(dataSet);
+                int pk = ObjectsFactory.ContractsBiz.Update(dataSet, Program.UserContext.Ticket);
 
                 // set new id if changes were new
                 if (pk > 0)
@@ -118,17 +168,27 @@ namespace Office.Client.Process
                 switch (state)
                 {
                     case DataRowState.Detached:
-                        BroadcastStation.ContractsChanged(ChageMode.New);
+                        BroadcastStation.ContractsChanged(ChangeMode.New);
+                        Track(EntityPk, this.dataRow.Code, TrackedOperation.New);
                         break;
                     case DataRowState.Deleted:
                         throw new Exception("Can't delete record using this method.");
                     case DataRowState.Modified:
-                        BroadcastStation.ContractsChanged(ChageMode.Modify);
+                        BroadcastStation.ContractsChanged(ChangeMode.Modify);
+                        Track(EntityPk, this.dataRow.Code, TrackedOperation.Update);
                         break;
                 }
             }
             catch
             { this.dataSet.RejectChanges(); throw; }
+            finally
+            {
+                // a new record that was not saved starts over
+                if (this.dataRow.RowState == DataRowState.Detached)
+                    this.New();
+                else if (this.dataRowExtra.RowState == DataRowState.Detached)
+                    this.dataRowExtra = (ContractsDataSet.UserFieldsRow)this.CreateNewExtraRow(this.dataSet);
+            }
         }
         #endregion
         #region Static System members
@@ -153,7 +213,7 @@ namespace Office.Client.Process
         {
             ds.Contacts._FullNameColumn.Expression = PersonalizationHelper.GetFullNameExpression;
             ds.Contracts._RemainingColumn.Expression = String.Format(ds.Contracts._RemainingColumn.Expression,
-                Resources.contracts_expired, Resources.contracts_nondetermined);
+                Strings.contracts_expired, Strings.contracts_nondetermined);
             return ds;            
         }
         
@@ -174,34 +234,38 @@ namespace Office.Client.Process
         /// <returns></returns>
         public static ContractsDataSet Read()
         {
-            if (Settings.Default.UseRemote)
-                return SetUp(UnzipDataSet<ContractsDataSet>(BizFactory.GetInstance().ContractsBiz.ReadZip(Program.UserContext.Ticket)));                
+            if (Properties.Settings.Default.UseRemote)
+            {
+                if (Properties.Settings.Default.UseRemoteCompression)
+                    return SetUp(UnzipDataSet<ContractsDataSet>(BizFactory.GetInstance().ContractsBiz.ReadZip(Program.UserContext.Ticket, SerializationFormat.Xml, true), SerializationFormat.Xml, true));
+                else
+                    return SetUp(UnzipDataSet<ContractsDataSet>(BizFactory.GetInstance().ContractsBiz.ReadZip(Program.UserContext.Ticket, SerializationFormat.Binary, false), SerializationFormat.Binary, false));
+            }
             else
                 return SetUp(BizFactory.GetInstance().ContractsBiz.Read(Program.UserContext.Ticket));                
         }
 
-        public static ContractsDataSet ReadByCompany(int pk)
+        public static ContractsDataSet ReadByEntity(int EntityType, int pk)
         {
-            return SetUp(BizFactory.GetInstance().ContractsBiz.ReadByCompany(Program.UserContext.Ticket, pk));
+            return SetUp(BizFactory.GetInstance().ContractsBiz.ReadByEntity(Program.UserContext.Ticket, EntityType, pk));
         }
 
-        public static ContractsDataSet ReadByContact(int pk)
+        public static DataSet QueryContractsList(int[] PKs)
         {
-            return SetUp(BizFactory.GetInstance().ContractsBiz.ReadByContact(Program.UserContext.Ticket, pk));
-
+            return BizFactory.GetInstance().ContractsBiz.QueryContracts(Program.UserContext.Ticket, PKs);
         }
 
         #endregion
 
 
         /// <summary>
-        /// Tries to delete the record with this pk from datasource
+        /// Tries to delete the records with these pks from datasource
         /// </summary>
-        /// <param name="pk"></param>
-        public static void Delete(int pk)
+        /// <param name="pks"></param>
+        public static void Delete(int[] pks)
         {
-            BizFactory.GetInstance().ContractsBiz.Delete(pk);
-            BroadcastStation.ContractsChanged(ChageMode.Delete);
+            BizFactory.GetInstance().ContractsBiz.Delete(pks, Program.UserContext.Ticket);
+            BroadcastStation.ContractsChanged(ChangeMode.Delete);
         }
 
         /// <summary>
@@ -212,6 +276,11 @@ namespace Office.Client.Process
         public static void UpdateTreeNode(int pk, int? TreeNodes_Id)
         {
             BizFactory.GetInstance().ContractsBiz.UpdateTreeNode(pk, TreeNodes_Id);
+        }
+
+        public static void UpdateTreeNode(int[] pks, int? TreeNodes_Id)
+        {
+            BizFactory.GetInstance().ContractsBiz.UpdateTreeNode(pks, TreeNodes_Id);
         }
         /// <summary>
         /// Gets next code
@@ -225,14 +294,16 @@ namespace Office.Client.Process
 
 		public static void OpenNew()
 		{
-			ContractsDataEntry form = new ContractsDataEntry();
+			Cursor.Current = Cursors.WaitCursor;
+			DataEntryContracts form = new DataEntryContracts();
 			form.ContractsProcess = new ContractsProcess();
 			form.Show();
 		}
 
 		public static void OpenNew(int EntityType, int Entity)
 		{
-			ContractsDataEntry form = new ContractsDataEntry();
+			Cursor.Current = Cursors.WaitCursor;
+			DataEntryContracts form = new DataEntryContracts();
 			form.ContractsProcess = new ContractsProcess();
 			form.ContractsProcess.DataRow.EntityType_Id = EntityType;
 			form.ContractsProcess.DataRow.Entities_Id = Entity;
@@ -241,13 +312,15 @@ namespace Office.Client.Process
 
 		public static bool OpenEdit(int pk)
 		{
+			Cursor.Current = Cursors.WaitCursor;
 			// find in opened forms whether this one has already been opened
 			foreach (Form openedForm in Application.OpenForms)
 			{
-                if (openedForm is ContractsDataEntry &&
-                    ((ContractsDataEntry)openedForm).ContractsProcess.DataRow.RowState != DataRowState.Detached &&
-                    pk == ((ContractsDataEntry)openedForm).ContractsProcess.DataRow.Id_Contracts)
+                if (openedForm is DataEntryContracts &&
+                    ((DataEntryContracts)openedForm).ContractsProcess.DataRow.RowState != DataRowState.Detached &&
+                    pk == ((DataEntryContracts)openedForm).ContractsProcess.DataRow.Id_Contracts)
 				{
+					if (openedForm.WindowState == FormWindowState.Minimized) openedForm.WindowState = FormWindowState.Normal;
 					openedForm.Focus();
 					return true;
 				}
@@ -260,7 +333,7 @@ namespace Office.Client.Process
 				return false;
 
 			// create new form
-			ContractsDataEntry form = new ContractsDataEntry();
+			DataEntryContracts form = new DataEntryContracts();
 			form.ContractsProcess = pr;
 
 			// show it and return success

@@ -1,6 +1,6 @@
 using System.Globalization;
 
-namespace Office.Client.Process
+namespace Office.Client2.Process
 {
     #region PersonalizationHelper
 
@@ -24,6 +24,11 @@ namespace Office.Client.Process
         {
             get { return CultureInfo.CurrentUICulture.DateTimeFormat.LongDatePattern + " "
                 + CultureInfo.CurrentUICulture.DateTimeFormat.ShortTimePattern; }
+        }
+
+        public static string TimeDurationFormat
+        {
+            get { return "{d} " + Strings.duration_days + " {h} " + Strings.duration_hours + " {m} " + Strings.duration_minutes; }
         }
 
         public static string GetFullNameExpression

@@ -20,6 +20,7 @@ using Office.Client2.Process;
 using Office.Client2;
 using Office.Client2.Security;
 using Office.Client2.ListViewHelper;
+using EntitiesEnum = Office.Data.EntityType;
 
 namespace Office.Client2 {
 	public class ContractsGridManager : EntityGridControlManager {

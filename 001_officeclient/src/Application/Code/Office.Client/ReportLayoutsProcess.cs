@@ -12,6 +12,7 @@ using Office.Client2;
 using Office.Client2.Desktop;
 using Office.Client2.Report;
 using Office.Client2.Security;
+using EntitiesEnum = Office.Data.EntityType;
 
 namespace Office.Client2.Process {
     public class ReportLayoutsProcess : BaseProcess {

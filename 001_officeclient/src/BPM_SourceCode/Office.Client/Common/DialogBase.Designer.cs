@@ -1,4 +1,4 @@
-namespace Office.Client
+namespace Office.Client2
 {
     partial class DialogBase
     {

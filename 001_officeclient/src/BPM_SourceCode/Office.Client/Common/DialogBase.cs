@@ -1,13 +1,15 @@
+extern alias Jet;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.OleDb;
+using Jet::System.Data.OleDb;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Runtime.Remoting;
 using System.Windows.Forms;
+using Resources = Office.Client2.Strings;
 
-namespace Office.Client
+namespace Office.Client2
 {
 	public partial class DialogBase : Form
 	{

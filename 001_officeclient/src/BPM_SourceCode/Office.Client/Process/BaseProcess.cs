@@ -2,8 +2,9 @@ using System.IO;
 using System.IO.Compression;
 using System.Data;
 using System.Data.SqlClient;
+using System.Runtime.Serialization.Formatters.Binary;
 
-namespace Office.Client.Process
+namespace Office.Client2.Process
 {
     public class BaseProcess
     {
@@ -15,15 +16,23 @@ namespace Office.Client.Process
             }
         }
 
-        protected static T UnzipDataSet<T>(byte[] data) where T : DataSet, new()
+        protected static T UnzipDataSet<T>(byte[] data, SerializationFormat format, bool compress) where T : DataSet, new()
+        {
+            return (T)Unzip(data, compress);
+        }
+
+        protected static T UnzipDataTable<T>(byte[] data, SerializationFormat format, bool compress) where T : DataTable, new()
+        {
+            return (T)Unzip(data, compress);
+        }
+
+        // reads back what Office.Data's BizObject.ZipDataSet/ZipDataTable wrote: the binary formatter, gzipped when compressed
+        private static object Unzip(byte[] data, bool compress)
         {
             using (MemoryStream streamIn = new MemoryStream(data))
-            using (GZipStream zip = new GZipStream(streamIn, CompressionMode.Decompress))
+            using (Stream stream = compress ? new GZipStream(streamIn, CompressionMode.Decompress) : (Stream)streamIn)
             {
-                T dataSet = new T();
-                dataSet.ReadXml(zip, XmlReadMode.Auto);
-                dataSet.AcceptChanges();
-                return dataSet;
+                return new BinaryFormatter().Deserialize(stream);
             }
         }
     }

@@ -1,13 +1,13 @@
 using System;
 
-namespace Office.Client
+namespace Office.Client2
 {
     using System;
     using System.Data;
     using System.Windows.Forms;
 
     using Office.Data;
-    using Office.Client.Process;
+    using Office.Client2.Process;
 
     class ImporterContacts : ImporterBase
     {

@@ -26,7 +26,7 @@ namespace Office.Client2.Process {
 		/// <param name="Icon">The icon.</param>
 		/// <param name="Label">The label.</param>
 		public override int CreateNode(int TreeNodes_Id, int Icon, string Label) {
-			return ObjectsFactory.PickListsBiz.CreateTreeNode((int)Enums.EntityType.Contract, TreeNodes_Id, Icon, Label);
+			return ObjectsFactory.PickListsBiz.CreateTreeNode((int)Office.Data.EntityType.Contracts, TreeNodes_Id, Icon, Label);
 		}
 		/// <summary>
 		/// Updates the node.
@@ -51,9 +51,9 @@ namespace Office.Client2.Process {
 		/// <param name="Id_TreeNodes">The id_ tree nodes.</param>
 		/// <param name="DeleteEntities">if set to <c>true</c> [delete entities].</param>
 		public override int DeleteNode(int Id_TreeNodes, bool DeleteEntities) {
-			int rowsAffected = ObjectsFactory.PickListsBiz.DeleteTreeNode((int)Enums.EntityType.Contract, Id_TreeNodes, DeleteEntities, Program.UserContext.Ticket);
+			int rowsAffected = ObjectsFactory.PickListsBiz.DeleteTreeNode((int)Office.Data.EntityType.Contracts, Id_TreeNodes, DeleteEntities, Program.UserContext.Ticket);
 			if (DeleteEntities) {
-				BroadcastStation.ContractsChanged(BroadcastStation.ChangeMode.Delete);
+				BroadcastStation.ContractsChanged(ChangeMode.Delete);
 			}
 			return rowsAffected;
 		}

@@ -44,7 +44,7 @@ namespace Office.Client2.Process {
 		public void New() {
 			dataSet = new MailMergeTemplatesDataSet();
 			dataRow = dataSet.MailMergeTemplates.NewMailMergeTemplatesRow();
-			dataRow.MailMergeType = (int)Enums.MailMergeType.Document;
+			dataRow.MailMergeType = 1;
 		}
 
 		/// <summary>
@@ -106,31 +106,31 @@ namespace Office.Client2.Process {
 				return SetupDataSet(ObjectsFactory.MailMergeTemplatesBiz.QueryData(Program.UserContext.Ticket, MailMergeTemplateRow.Id_MailMergeTemplates, PKs));
 			}
 			switch (MailMergeTemplateRow.EntityType_Id) {
-				case (int)Enums.EntityType.Company :
+				case (int)Office.Data.EntityType.Companies :
 					// If we're using default data source.
 					if (MailMergeTemplateRow.IsDataSourceNull()) {
 						return SetupDataSet(CompaniesProcess.QueryCompaniesList(PKs));
 					}
 					break;
-				case (int)Enums.EntityType.Contact :
+				case (int)Office.Data.EntityType.Contacts :
 					// If we're using default data source.
 					if (MailMergeTemplateRow.IsDataSourceNull()) {
 						return SetupDataSet(ContactsProcess.QueryContactsList(PKs));
 					}
 					break;
-				case (int)Enums.EntityType.Activity:
+				case (int)Office.Data.EntityType.Activities:
 					// If we're using default data source.
 					if (MailMergeTemplateRow.IsDataSourceNull()) {
 						return SetupDataSet(ActivitiesProcess.QueryActivitiesList(PKs));
 					}
 					break;
-				case (int)Enums.EntityType.Contract:
+				case (int)Office.Data.EntityType.Contracts:
 					// If we're using default data source.
 					if (MailMergeTemplateRow.IsDataSourceNull()) {
 						return SetupDataSet(ContractsProcess.QueryContractsList(PKs));
 					}
 					break;
-				case (int)Enums.EntityType.Case:
+				case (int)Office.Data.EntityType.Cases:
 					// If we're using default data source.
 					if (MailMergeTemplateRow.IsDataSourceNull()) {
 						return SetupDataSet(CasesProcess.QueryCasesList(PKs));
@@ -168,14 +168,14 @@ namespace Office.Client2.Process {
 				File.WriteAllText(dataFile, GetCSV(ds.Tables[0]));
 
 				// 3. Open Word.
-				if (MailMergeTemplateRow.MailMergeType == (int)Enums.MailMergeType.Document) {
+				if (MailMergeTemplateRow.MailMergeType == 1) {
 					ExecuteDocument(templateFile, dataFile);
 				}
-				else if (MailMergeTemplateRow.MailMergeType == (int)Enums.MailMergeType.Email) {
+				else if (MailMergeTemplateRow.MailMergeType == 2) {
 					string[] info = MailMergeTemplateRow.MailMergeInfo.Split('\n');
 					ExecuteEmail(templateFile, dataFile, info[0], info[1]);
 				}
-				else if (MailMergeTemplateRow.MailMergeType == (int)Enums.MailMergeType.Custom) {
+				else if (MailMergeTemplateRow.MailMergeType == 10) {
 					ExecuteCustom(templateFile, dataFile);
 				}
 			}

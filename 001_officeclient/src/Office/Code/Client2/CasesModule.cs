@@ -109,23 +109,23 @@ namespace Office.Client2
 					break;
 
 				case 2: // Today
-					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{0} 23:59# AND CaseStatus_Id IN ({1},{2})", today, (int) CaseStatus.Pending, (int) CaseStatus.InProgress));		// Pendiente, En Proceso
+					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{0} 23:59# AND CaseStatus_Id IN ({1},{2})", today, 3, 2));		// Pendiente, En Proceso
 					break;
 
 				case 3: // Tomorrow
-					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{1} 23:59# AND CaseStatus_Id IN ({2},{3})", today, tomorrow, (int) CaseStatus.Pending, (int) CaseStatus.InProgress));			// Pendiente, En Proceso
+					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{1} 23:59# AND CaseStatus_Id IN ({2},{3})", today, tomorrow, 3, 2));			// Pendiente, En Proceso
 					break;
 
 				case 4: // This week
-					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{1} 23:59# AND CaseStatus_Id IN ({2},{3})", today, week, (int) CaseStatus.Pending, (int) CaseStatus.InProgress));			// Pendiente, En Proceso
+					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{1} 23:59# AND CaseStatus_Id IN ({2},{3})", today, week, 3, 2));			// Pendiente, En Proceso
 					break;
 
 				case 5: // This Month
-					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{1} 23:59# AND CaseStatus_Id IN ({2},{3})", today, month, (int) CaseStatus.Pending, (int) CaseStatus.InProgress));		// Pendiente, En Proceso
+					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{1} 23:59# AND CaseStatus_Id IN ({2},{3})", today, month, 3, 2));		// Pendiente, En Proceso
 					break;
 
 				case 6: // Next three months
-					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{1} 23:59# AND CaseStatus_Id IN ({2},{3})", today, trimester, (int) CaseStatus.Pending, (int) CaseStatus.InProgress));	// Pendiente, En Proceso
+					args.Add(String.Format("EndDate >= #{0}# AND EndDate <= #{1} 23:59# AND CaseStatus_Id IN ({2},{3})", today, trimester, 3, 2));	// Pendiente, En Proceso
 					break;
 			}
 
@@ -163,7 +163,7 @@ namespace Office.Client2
 
 			List<int> deleteIds = new List<int>();
 			foreach (EntityInfo info in ids)
-				if (Program.UserContext.CanDelete((int) ActorType.User, info.owner))
+				if (Program.UserContext.CanDelete((int) Office.Data.EntityType.Cases, info.owner))
 					deleteIds.Add(info.pk);
 
 			if (deleteIds.Count == 0)
@@ -211,8 +211,8 @@ namespace Office.Client2
 			data.MainData = CasesProcess.Read();
 
 			// Load templates data
-			data.ReportsData = ReportLayoutsProcess.Read((int) ActorType.User, ReportSection.MainEntity);
-			data.MailMergeTemplatesData = MailMergeTemplatesProcess.Read((int) ActorType.User, new int[] { 2, 10 });
+			data.ReportsData = ReportLayoutsProcess.Read((int) Office.Data.EntityType.Cases, ReportSection.MainEntity);
+			data.MailMergeTemplatesData = MailMergeTemplatesProcess.Read((int) Office.Data.EntityType.Cases, new int[] { 2, 10 });
 
 			e.Result = data;
 		}

@@ -21,7 +21,7 @@ namespace Office.Client2
     public class ActivitiesGridManager : EntityGridControlManager
     {
         public ActivitiesGridManager(GridControl grid, PopupMenu contextMenuGroups, PopupMenu contextMenuRows)
-            : base(grid, contextMenuGroups, contextMenuRows, EntityTypes.Activities)
+            : base(grid, contextMenuGroups, contextMenuRows, (int)EntityType.Activities)
         {
         }
 
@@ -165,7 +165,7 @@ namespace Office.Client2
                                     {
                                         case 1:
                                             var dataSet = Office.Client2.Process.CompaniesProcess.Read((int)dataRow["Entities_Id"]);
-                                            if (dataSet.Companies.Count == 1 && Program.UserContext.CanView(EntityTypes.Companies, dataSet.Companies[0].Users_Id, dataSet.Companies[0].Private))
+                                            if (dataSet.Companies.Count == 1 && Program.UserContext.CanView((int)EntityType.Companies, dataSet.Companies[0].Users_Id, dataSet.Companies[0].Private))
                                             {
                                                 Office.Client2.Process.CompaniesProcess.OpenEdit((int)dataRow["Entities_Id"]);
                                             }
@@ -176,7 +176,7 @@ namespace Office.Client2
                                             break;
                                         case 2:
                                             var dataSet2 = Office.Client2.Process.ContactsProcess.Read((int)dataRow["Entities_Id"]);
-                                            if (dataSet2.Contacts.Count == 1 && Program.UserContext.CanView(EntityTypes.Contacts, dataSet2.Contacts[0].Users_Id, dataSet2.Contacts[0].Private))
+                                            if (dataSet2.Contacts.Count == 1 && Program.UserContext.CanView((int)EntityType.Contacts, dataSet2.Contacts[0].Users_Id, dataSet2.Contacts[0].Private))
                                             {
                                                 Office.Client2.Process.ContactsProcess.OpenEdit((int)dataRow["Entities_Id"]);
                                             }
@@ -187,7 +187,7 @@ namespace Office.Client2
                                             break;
                                         case 4:
                                             var dataSet3 = Office.Client2.Process.ContractsProcess.Read((int)dataRow["Entities_Id"]);
-                                            if (dataSet3.Contracts.Count == 1 && Program.UserContext.CanView(EntityTypes.Contracts, dataSet3.Contracts[0].Users_Id, dataSet3.Contracts[0].Private))
+                                            if (dataSet3.Contracts.Count == 1 && Program.UserContext.CanView((int)EntityType.Contracts, dataSet3.Contracts[0].Users_Id, dataSet3.Contracts[0].Private))
                                             {
                                                 Office.Client2.Process.ContractsProcess.OpenEdit((int)dataRow["Entities_Id"]);
                                             }
@@ -198,7 +198,7 @@ namespace Office.Client2
                                             break;
                                         case 5:
                                             var dataSet4 = Office.Client2.Process.CasesProcess.Read((int)dataRow["Entities_Id"]);
-                                            if (dataSet4.Cases.Count == 1 && Program.UserContext.CanView(EntityTypes.Cases, dataSet4.Cases[0].Users_Id, dataSet4.Cases[0].Private))
+                                            if (dataSet4.Cases.Count == 1 && Program.UserContext.CanView((int)EntityType.Cases, dataSet4.Cases[0].Users_Id, dataSet4.Cases[0].Private))
                                             {
                                                 Office.Client2.Process.CasesProcess.OpenEdit((int)dataRow["Entities_Id"]);
                                             }

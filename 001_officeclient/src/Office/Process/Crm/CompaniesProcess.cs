@@ -73,7 +73,7 @@ namespace Office.Client2.Process
         {
             get
             {
-                return EntityTypes.Companies;
+                return (int)Office.Data.EntityType.Companies;
             }
         }
 

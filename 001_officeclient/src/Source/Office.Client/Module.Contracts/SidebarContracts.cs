@@ -833,7 +833,7 @@ namespace Office.Client2
 				GridDragData data = (GridDragData)e.Data.GetData( typeof(GridDragData) );
 				List<int> pks = new List<int>();
 
-				foreach(EntityInfo ei in data.entityes)
+				foreach(Office.Data.EntityInfo ei in data.entityes)
 				{
 					if(Program.UserContext.CanUpdate(4, ei.owner))
 					{

@@ -130,7 +130,7 @@ namespace Office.Client2
         private void DeleteNode(TreeNode node)
         {
             //Check if we have permission to delete the node.
-            if (Program.UserContext.CanDeleteTree(OfficeObject.Contact) == false)
+            if (Program.UserContext.CanDeleteTree((int)Office.Data.EntityType.Contacts) == false)
             {
                 TaskDialog.Show(base.ParentForm, 
                     SystemIcons.Hand, Application.ProductName, 
@@ -230,7 +230,7 @@ namespace Office.Client2
             if (e.Label != null)
             {
                 // Check if we have permission to update the node
-                if (Program.UserContext.CanUpdateTree(OfficeObject.Contact) == false)
+                if (Program.UserContext.CanUpdateTree((int)Office.Data.EntityType.Contacts) == false)
                 {
                     TaskDialog.Show(base.ParentForm,
                         SystemIcons.Hand, Application.ProductName, 
@@ -295,7 +295,7 @@ namespace Office.Client2
             if (e.Button == MouseButtons.Left)
             {
                 // Check if we have permission to update the tree
-                if (Program.UserContext.CanUpdateTree(OfficeObject.Contact) == false)
+                if (Program.UserContext.CanUpdateTree((int)Office.Data.EntityType.Contacts) == false)
                 {
                     return;
                 }
@@ -367,7 +367,7 @@ namespace Office.Client2
 
                 foreach (Office.Data.EntityInfo ei in dragData.entityes)
                 {
-                    if (Program.UserContext.CanUpdate(OfficeObject.Contact, ei.owner))
+                    if (Program.UserContext.CanUpdate((int)Office.Data.EntityType.Contacts, ei.owner))
                     {
                         contacts.Add(ei.pk);
                     }
@@ -519,7 +519,7 @@ namespace Office.Client2
         private void mnuTree_Move_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Check if we have permission to update the node.
-            if (Program.UserContext.CanUpdateTree(OfficeObject.Contact) == false)
+            if (Program.UserContext.CanUpdateTree((int)Office.Data.EntityType.Contacts) == false)
             {
                 TaskDialog.Show(base.ParentForm, 
                     SystemIcons.Hand, Application.ProductName, 
@@ -568,7 +568,7 @@ namespace Office.Client2
         private void mnuTree_Color_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Check if we have permission to update the node.
-            if (Program.UserContext.CanUpdateTree(OfficeObject.Contact) == false)
+            if (Program.UserContext.CanUpdateTree((int)Office.Data.EntityType.Contacts) == false)
             {
                 TaskDialog.Show(base.ParentForm, 
                     SystemIcons.Hand, Application.ProductName, 
@@ -590,7 +590,7 @@ namespace Office.Client2
         private void mnuTree_NewFolder_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Check if we have permission to create the node.
-            if (Program.UserContext.CanCreateTree(OfficeObject.Contact) == false)
+            if (Program.UserContext.CanCreateTree((int)Office.Data.EntityType.Contacts) == false)
             {
                 TaskDialog.Show(base.ParentForm, 
                     SystemIcons.Hand, Application.ProductName, 

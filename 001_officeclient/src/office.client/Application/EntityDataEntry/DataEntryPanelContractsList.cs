@@ -126,7 +126,7 @@ namespace Office.Client2 {
 				List<int> ids=new List<int>();
 				for(int i=0; i < rows.Length; i++)
 				{
-					if(Program.UserContext.CanDelete((int)ObjectType.Contracts,(int)rows[i]["Users_Id"]))
+					if(Program.UserContext.CanDelete((int)Office.Data.EntityType.Contracts,(int)rows[i]["Users_Id"]))
 					{
 						ids.Add((int)rows[i]["Id_Contracts"]);
 					}

@@ -15,6 +15,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using Office.Data;
 using Office.Client2.Properties;
+using FormType = Office.Data.EntityType;
 
 
 namespace Office.Client2

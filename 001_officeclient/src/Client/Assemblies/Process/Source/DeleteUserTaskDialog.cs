@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-namespace Office.Client
+namespace Office.Client2
 {
     /// <summary>
     ///  Provides an enhanced dialog that is used in the deletion of user logins.
@@ -30,7 +30,7 @@ namespace Office.Client
         {
             cboUsers.ValueMember = "Id_Users";
             cboUsers.DisplayMember = "_FullName";
-            cboUsers.DataSource = new DataView(Office.Client.Process.PickList.Users.Table, "Id_Users <> " + (this.excludeUser).ToString(), null, DataViewRowState.CurrentRows);
+            cboUsers.DataSource = new DataView(Office.Client2.Process.PickList.Users.Table, "Id_Users <> " + (this.excludeUser).ToString(), null, DataViewRowState.CurrentRows);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace Office.Client
             this.Controls.Add(this.radReassign);
             this.Controls.Add(this.radDeleteAll);
             this.Name = "DeleteUserTaskDialog";
-            this.Options = Office.Client.TaskDialogOptions.Expander;
+            this.Options = Office.Client2.TaskDialogOptions.Expander;
             this.Load += new System.EventHandler(this.DeleteUserTaskDialog_Load);
             this.Controls.SetChildIndex(this.radDeleteAll, 0);
             this.Controls.SetChildIndex(this.radReassign, 0);

@@ -9,8 +9,14 @@ namespace Office.Client2
         public const int SW_SHOWNORMAL = 1;
         public const int SW_RESTORE = 9;
 
+        public enum ShowWindowCommands
+        {
+            Normal = SW_SHOWNORMAL,
+            Restore = SW_RESTORE
+        }
+
         [DllImport("User32.dll", CharSet = CharSet.Auto)]
-        public static extern Boolean ShowWindow(IntPtr hWnd, Int32 nCmdShow);
+        public static extern Boolean ShowWindow(IntPtr hWnd, ShowWindowCommands nCmdShow);
 
         [DllImport("User32.dll", CharSet = CharSet.Auto)]
         public static extern bool SetForegroundWindow(IntPtr hWnd);

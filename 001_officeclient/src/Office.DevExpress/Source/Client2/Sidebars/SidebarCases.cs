@@ -66,7 +66,7 @@ namespace Office.Client2 {
 				return;
 			}
 
-			Office.Data.CasesModuleData cmd = data as Office.Data.CasesModuleData;
+			CasesModuleData cmd = data as CasesModuleData;
 
 			SystemOptionsProcess opt = new SystemOptionsProcess();
 			deepTree = opt.DeepTreeCases;
@@ -297,7 +297,7 @@ namespace Office.Client2 {
 				GridDragData data = (GridDragData)e.Data.GetData(typeof(GridDragData));
 
 				List<int> entityes = new List<int>();
-				foreach(EntityInfo info in data.entityes) {
+				foreach(Office.Data.EntityInfo info in data.entityes) {
 					if(Program.UserContext.CanUpdate(5, info.owner)) {
 						entityes.Add(info.pk);
 					}

@@ -149,7 +149,7 @@ namespace Office.Client2
 
             foreach (EntityInfo item in ids)
             {
-                if (Program.UserContext.CanDelete(((int)Program.WorkTypes.ActivityItem), item.owner))
+                if (Program.UserContext.CanDelete(((int)Office.Data.EntityType.Activities), item.owner))
                     authorizedIds.Add(item.pk);
             }
 

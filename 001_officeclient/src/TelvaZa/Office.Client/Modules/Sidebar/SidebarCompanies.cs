@@ -8,8 +8,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 
 using Office.Data;
-using Office.Client2.Module;
-using Office.Client2.Module.Companies;
 using Office.Client2.Process;
 
 namespace Office.Client2
@@ -126,7 +124,7 @@ namespace Office.Client2
 
         private void DeleteNode(TreeNode node)
         {
-            if (Program.UserContext.CanDeleteTree(ModuleEntity.CompaniesTree) == false)
+            if (Program.UserContext.CanDeleteTree((int)Office.Data.EntityType.Companies) == false)
             {
                 TaskDialog.Show(this.ParentForm, SystemIcons.Hand, Application.ProductName,
                                 Strings.permissions_exception, Strings.permissions_exception_info
@@ -225,7 +223,7 @@ namespace Office.Client2
         {
             if (e.Label != null)
             {
-                if (Program.UserContext.CanUpdateTree(ModuleEntity.CompaniesTree) == false)
+                if (Program.UserContext.CanUpdateTree((int)Office.Data.EntityType.Companies) == false)
                 {
                     TaskDialog.Show(this.ParentForm, SystemIcons.Hand, Application.ProductName,
                                     Strings.permissions_exception, Strings.permissions_exception_info
@@ -273,7 +271,7 @@ namespace Office.Client2
         {
             if (e.Button == MouseButtons.Left)
             {
-                if (Program.UserContext.CanUpdateTree(ModuleEntity.CompaniesTree) == false)
+                if (Program.UserContext.CanUpdateTree((int)Office.Data.EntityType.Companies) == false)
                 {
                     return;
                 }
@@ -337,7 +335,7 @@ namespace Office.Client2
 
                 foreach(EntityInfo entity in gridDragData.entityes)
                 {
-                    if (Program.UserContext.CanUpdate(ModuleEntity.CompaniesList, entity.owner) == true)
+                    if (Program.UserContext.CanUpdate((int)Office.Data.EntityType.Companies, entity.owner) == true)
                     {
                         keysToUpdate.Add(entity.pk);
                     }
@@ -461,7 +459,7 @@ namespace Office.Client2
 
         private void mnuTree_Move_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (Program.UserContext.CanUpdateTree(ModuleEntity.CompaniesTree) == false)
+            if (Program.UserContext.CanUpdateTree((int)Office.Data.EntityType.Companies) == false)
             {
                 TaskDialog.Show(this.ParentForm, SystemIcons.Hand, Application.ProductName,
                                 Strings.permissions_exception, Strings.permissions_exception_info
@@ -503,7 +501,7 @@ namespace Office.Client2
 
         private void mnuTree_Color_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (Program.UserContext.CanUpdateTree(ModuleEntity.CompaniesTree) == false)
+            if (Program.UserContext.CanUpdateTree((int)Office.Data.EntityType.Companies) == false)
             {
                 TaskDialog.Show(this.ParentForm, SystemIcons.Hand, Application.ProductName,
                                 Strings.permissions_exception, Strings.permissions_exception_info
@@ -522,7 +520,7 @@ namespace Office.Client2
         private void mnuTree_NewFolder_ItemClick(object sender, ItemClickEventArgs e)
         {
 
-            if (Program.UserContext.CanCreateTree(ModuleEntity.CompaniesTree) == false)
+            if (Program.UserContext.CanCreateTree((int)Office.Data.EntityType.Companies) == false)
             {
                 TaskDialog.Show(this.ParentForm, SystemIcons.Hand, Application.ProductName,
                                 Strings.permissions_exception, Strings.permissions_exception_info

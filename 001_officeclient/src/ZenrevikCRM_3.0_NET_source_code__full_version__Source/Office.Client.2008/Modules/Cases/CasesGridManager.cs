@@ -167,17 +167,17 @@ namespace Office.Client2
 
 								switch ((int)row["EntityType_Id"])
 								{
-									case (int)EntityTypes.Company:
+									case (int)EntityType.Companies:
 										companiesDataSet = CompaniesProcess.Read((int) row["Entities_Id"]);
-										if (companiesDataSet.Companies.Count == 1 && Program.UserContext.CanView((int) EntityTypes.Company, companiesDataSet.Companies[0].Users_Id, companiesDataSet.Companies[0].Private))
+										if (companiesDataSet.Companies.Count == 1 && Program.UserContext.CanView((int) EntityType.Companies, companiesDataSet.Companies[0].Users_Id, companiesDataSet.Companies[0].Private))
 											CompaniesProcess.OpenEdit((int) row["Entities_Id"]);
 										else
 											TaskDialog.Show(Program.MainForm, SystemIcons.Hand, Application.ProductName, Strings.permissions_exception,
 											                Strings.permissions_exception_info, new string[] {"OK"}, TaskDialogButton.Button1, TaskDialogButton.Button1);
 										break;
-									case (int)EntityTypes.Contact:
+									case (int)EntityType.Contacts:
 										contactsDataSet = ContactsProcess.Read((int) row["Entities_Id"]);
-										if (contactsDataSet.Contacts.Count == 1 && Program.UserContext.CanView((int) EntityTypes.Contact, contactsDataSet.Contacts[0].Users_Id, contactsDataSet.Contacts[0].Private))
+										if (contactsDataSet.Contacts.Count == 1 && Program.UserContext.CanView((int) EntityType.Contacts, contactsDataSet.Contacts[0].Users_Id, contactsDataSet.Contacts[0].Private))
 											ContactsProcess.OpenEdit((int) row["Entities_Id"]);
 										else
 											TaskDialog.Show(Program.MainForm, SystemIcons.Hand, Application.ProductName, Strings.permissions_exception,

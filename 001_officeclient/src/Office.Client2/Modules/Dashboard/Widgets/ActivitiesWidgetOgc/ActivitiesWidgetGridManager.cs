@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Office.Client2.Process;
-using Office.Client2.Process.PickList;
+using static Office.Client2.Process.PickList;
 using System;
 using System.Data;
 using System.Drawing;

@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using System.Net.Sockets;
+using System.Runtime.Remoting;
+using System.Windows.Forms;
+
+using DevExpress.XtraEditors;
+
+namespace Office.Client2
+{
+	/// <summary>
+	/// An error box: the message, what it means, and the technical details shown on request.
+	/// </summary>
+	public partial class ErrorDialog : XtraForm
+	{
+		public ErrorDialog()
+		{
+			InitializeComponent();
+
+			this.Font = SystemFonts.DialogFont;
+			picIcon.Image = SystemIcons.Error.ToBitmap();
+		}
+
+		#region Static
+
+		public static void Show(IWin32Window owner, Exception exception)
+		{
+			Show(owner, Application.ProductName, exception);
+		}
+
+		public static void Show(IWin32Window owner, string caption, Exception exception)
+		{
+			string message = Strings.biz_unknown_error;
+			if (exception is SocketException || exception is RemotingException)
+				message = Strings.biz_remoting_error;
+
+			Show(owner, caption, message, exception.Message, exception.ToString());
+		}
+
+		public static void Show(IWin32Window owner, string caption, string message, string info, string details)
+		{
+			using (ErrorDialog dialog = new ErrorDialog())
+			{
+				dialog.Text = caption;
+				dialog.lblMessage.Text = message;
+				dialog.lblInfo.Text = info;
+				dialog.txtDetails.Text = details;
+				dialog.cmdDetails.Enabled = !string.IsNullOrEmpty(details);
+
+				if (owner == null)
+					dialog.StartPosition = FormStartPosition.CenterScreen;
+
+				dialog.ShowDialog(owner);
+			}
+		}
+
+		#endregion
+
+		#region Events
+
+		private void cmdDetails_Click(object sender, EventArgs e)
+		{
+			bool show = !txtDetails.Visible;
+			int height = txtDetails.Height + 8;
+
+			txtDetails.Visible = show;
+			this.Height += show ? height : -height;
+		}
+
+		#endregion
+	}
+}
