@@ -136,7 +136,7 @@ namespace DevExpress.XtraEditors
 			textBox.BorderStyle = p.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D;
 			textBox.TabStop = p.AllowFocused;
 			AppearanceObject a = p.Appearance;
-			if (a.Options.UseBackColor && !a.BackColor.IsEmpty) textBox.BackColor = a.BackColor;
+			if (a.Options.UseBackColor && !a.BackColor.IsEmpty && a.BackColor.A == 255) textBox.BackColor = a.BackColor;
 			if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) textBox.ForeColor = a.ForeColor;
 			if (a.Options.UseFont && a.Font != null) textBox.Font = a.Font;
 			UpdateDisplay();

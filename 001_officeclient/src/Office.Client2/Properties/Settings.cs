@@ -1,0 +1,18 @@
+namespace Office.Client2.Properties {
+    
+    
+    internal sealed partial class Settings {
+        
+        /// <summary>
+        /// Mono's settings provider writes a setting that still holds its default value as an empty value,
+        /// so the next start reads "" instead of the default; such values are set to themselves before saving.
+        /// </summary>
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues) {
+                if (!value.IsDirty)
+                    value.PropertyValue = value.PropertyValue;
+            }
+            base.Save();
+        }
+    }
+}
