@@ -119,7 +119,7 @@ namespace Office.Client2
                     {
                         CompaniesDataSet.CompaniesRow finalRow = FinalDataSet.Companies.NewCompaniesRow();
 
-                        for (int index = 1; index < FinalDataSet.Companies.Columns.Count; index++)
+                        for (int index = 1; index < sourceRow.Table.Columns.Count; index++)
                         {
                             if (!FinalDataSet.Companies.Columns[index].ReadOnly)
                                 finalRow[index] = sourceRow[index];
@@ -144,7 +144,7 @@ namespace Office.Client2
 
                         if (finalRow.RowState == DataRowState.Unchanged)
                         {
-                            for (int index = 1; index < FinalDataSet.Companies.Columns.Count; index++)
+                            for (int index = 1; index < sourceRow.Table.Columns.Count; index++)
                             {
                                 if (!FinalDataSet.Companies.Columns[index].ReadOnly && (!updateOnlyMapped || Array.IndexOf(mappings, FinalDataSet.Companies.Columns[index].ColumnName) >= 0))
                                     finalRow[index] = sourceRow[index];

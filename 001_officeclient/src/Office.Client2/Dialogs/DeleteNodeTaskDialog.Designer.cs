@@ -44,8 +44,6 @@ namespace Office.Client2
 			// 
 			// DeleteNodeTaskDialog
 			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.ClientSize = new System.Drawing.Size(440, 225);
 			this.Controls.Add(this.chkCascade);
 			this.Name = "DeleteNodeTaskDialog";
 			this.Controls.SetChildIndex(this.chkCascade, 0);

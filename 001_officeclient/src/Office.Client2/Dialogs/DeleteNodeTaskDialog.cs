@@ -11,6 +11,14 @@ namespace Office.Client2
 		public DeleteNodeTaskDialog()
 		{
 			InitializeComponent();
+
+			// the check box sits on the white content panel, in front of the message
+			Control content = this.Controls["pnlContent"];
+			if (content != null)
+			{
+				content.Controls.Add(this.chkCascade);
+				this.chkCascade.BringToFront();
+			}
 		}
 
 		/// <summary>

@@ -69,7 +69,8 @@ namespace Office.Client2
 		/// </summary>
 		public static void Open(ReportLayoutsProcess process)
 		{
-			Open(process, null);
+			// no keys: the data source leaves the records unfiltered
+			Open(process, new int[0]);
 		}
 
 		/// <summary>

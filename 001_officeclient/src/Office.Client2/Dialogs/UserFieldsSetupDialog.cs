@@ -108,30 +108,40 @@ namespace Office.Client2
 			}
 		}
 
-		private bool StoreKind()
+		private void StoreKind()
 		{
 			if (this.kind < 0)
-				return true;
-
-			for (int index = 0; index < counts[this.kind]; index++)
-			{
-				this.errorProvider.SetError(this.labels[index], null);
-				if (this.checks[index].Checked && this.labels[index].Text.Trim().Length == 0)
-				{
-					this.errorProvider.SetError(this.labels[index], Strings.value_required);
-					this.labels[index].Focus();
-					return false;
-				}
-			}
+				return;
 
 			for (int index = 0; index < counts[this.kind]; index++)
 			{
 				string label = this.labels[index].Text.Trim();
+				this.errorProvider.SetError(this.labels[index], null);
 				this.setup[kinds[this.kind] + index.ToString() + "_Active"] = this.checks[index].Checked;
 				if (label.Length == 0)
 					this.setup[kinds[this.kind] + index.ToString() + "_Label"] = DBNull.Value;
 				else
 					this.setup[kinds[this.kind] + index.ToString() + "_Label"] = label;
+			}
+		}
+
+		/// <summary>
+		/// Shows the first shown field without a label; returns false when there is one.
+		/// </summary>
+		private bool ValidateLabels()
+		{
+			for (int k = 0; k < kinds.Length; k++)
+			{
+				for (int index = 0; index < counts[k]; index++)
+				{
+					if (this.setup[kinds[k] + index.ToString() + "_Active"].Equals(true) && this.setup.IsNull(kinds[k] + index.ToString() + "_Label"))
+					{
+						this.cboKind.SelectedIndex = k;
+						this.errorProvider.SetError(this.labels[index], Strings.value_required);
+						this.labels[index].Focus();
+						return false;
+					}
+				}
 			}
 			return true;
 		}
@@ -154,12 +164,7 @@ namespace Office.Client2
 			if (this.cboKind.SelectedIndex == this.kind || this.cboKind.SelectedIndex < 0)
 				return;
 
-			if (!StoreKind())
-			{
-				this.cboKind.SelectedIndex = this.kind;
-				return;
-			}
-
+			StoreKind();
 			this.kind = this.cboKind.SelectedIndex;
 			LoadKind();
 		}
@@ -191,7 +196,8 @@ namespace Office.Client2
 
 		private void cmdOk_Click(object sender, EventArgs e)
 		{
-			if (!StoreKind())
+			StoreKind();
+			if (!ValidateLabels())
 				return;
 
 			try

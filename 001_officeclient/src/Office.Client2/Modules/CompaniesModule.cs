@@ -98,7 +98,7 @@ namespace Office.Client2
 				args.Add(String.Format("Categories_Id = {0}", categoryId));
 
 			char letter = ((DataPanelCompanies) DataPanel).FilterLetter;
-			if (letter != '\0')
+			if (letter != '\0' && letter != '*') // '*' shows all
 				args.Add(String.Format("(TRIM(CompanyName) LIKE '{0}*' OR TRIM(CompanyName) LIKE 'sc {0}*' OR TRIM(CompanyName) LIKE 's.c. {0}*')", letter));
 
 			((DataPanelCompanies) DataPanel).ApplyFilter(String.Join(" AND ", args.ToArray()));

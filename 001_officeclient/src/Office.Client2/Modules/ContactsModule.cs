@@ -98,7 +98,7 @@ namespace Office.Client2
 				args.Add(String.Format("Categories_Id = {0}", categoryId));
 
 			char letter = ((DataPanelContacts) DataPanel).FilterLetter;
-			if (letter != '\0')
+			if (letter != '\0' && letter != '*') // '*' shows all
 				args.Add(String.Format("TRIM(_FullName) LIKE '{0}*'", letter));
 
 			((DataPanelContacts) DataPanel).ApplyFilter(String.Join(" AND ", args.ToArray()));

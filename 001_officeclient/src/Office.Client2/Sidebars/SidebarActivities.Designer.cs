@@ -98,10 +98,10 @@ namespace Office.Client2
 			// 
 			this.groupFilter.Controls.Add(this.filterControl);
 			this.groupFilter.Controls.Add(this.buttonsFilter);
-			this.groupFilter.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.groupFilter.Dock = System.Windows.Forms.DockStyle.Top;
 			this.groupFilter.Location = new System.Drawing.Point(0, 276);
 			this.groupFilter.Name = "groupFilter";
-			this.groupFilter.Size = new System.Drawing.Size(200, 124);
+			this.groupFilter.Size = new System.Drawing.Size(200, 160);
 			this.groupFilter.TabIndex = 2;
 			this.groupFilter.Text = "Advanced Filter";
 			// 
@@ -110,7 +110,7 @@ namespace Office.Client2
 			this.filterControl.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.filterControl.Location = new System.Drawing.Point(2, 40);
 			this.filterControl.Name = "filterControl";
-			this.filterControl.Size = new System.Drawing.Size(196, 82);
+			this.filterControl.Size = new System.Drawing.Size(196, 118);
 			this.filterControl.TabIndex = 1;
 			// 
 			// buttonsFilter
@@ -135,6 +135,7 @@ namespace Office.Client2
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScroll = true;
 			this.Controls.Add(this.groupFilter);
 			this.Controls.Add(this.groupStatus);
 			this.Controls.Add(this.groupType);

@@ -137,7 +137,7 @@ namespace Office.Client2
                         {
                             // ...then we can import that row...
                             ContactsDataSet.ContactsRow newRow = FinalDataSet.Contacts.NewContactsRow();
-                            for (int columnIndex = 1; columnIndex < FinalDataSet.Contacts.Columns.Count; columnIndex++)
+                            for (int columnIndex = 1; columnIndex < row.Table.Columns.Count; columnIndex++)
                             {
                                 if (!FinalDataSet.Contacts.Columns[columnIndex].ReadOnly)
                                 {
@@ -163,7 +163,7 @@ namespace Office.Client2
                             // Only update if the user has not changed it.
                             if (existingRow.RowState == DataRowState.Unchanged)
                             {
-                                for (int columnIndex = 1; columnIndex < FinalDataSet.Contacts.Columns.Count; columnIndex++)
+                                for (int columnIndex = 1; columnIndex < row.Table.Columns.Count; columnIndex++)
                                 {
                                     if (!FinalDataSet.Contacts.Columns[columnIndex].ReadOnly)
                                     {

@@ -24,6 +24,13 @@ namespace Office.Client2
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(this.GetType());
             resources.ApplyResources(this.radDeleteAll, "radDeleteAll");
             resources.ApplyResources(this.radReassign, "radReassign");
+
+            // the options sit on the white content panel, in front of the message
+            foreach (Control control in new Control[] { this.radDeleteAll, this.radReassign, this.cboUsers })
+            {
+                this.Controls["pnlContent"].Controls.Add(control);
+                control.BringToFront();
+            }
         }
 
         private void DeleteUserTaskDialog_Load(object sender, EventArgs e)
@@ -149,7 +156,6 @@ namespace Office.Client2
             // DeleteUserTaskDialog
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.ClientSize = new System.Drawing.Size(440, 225);
             this.Controls.Add(this.cboUsers);
             this.Controls.Add(this.radReassign);
             this.Controls.Add(this.radDeleteAll);
