@@ -9,7 +9,8 @@ namespace DevExpress.Utils
 		public AppearanceObject() { Options = new AppearanceOptions(); TextOptions = new TextOptions(); }
 		public Color BackColor { get; set; }
 		public Color ForeColor { get; set; }
-		public Font Font { get; set; }
+		Font font;
+		public Font Font { get { return font ?? System.Windows.Forms.Control.DefaultFont; } set { font = value; } }
 		public int ImageIndex { get; set; } = -1;
 		public object ImageList { get; set; }
 		public AppearanceOptions Options { get; private set; }

@@ -55,7 +55,7 @@ namespace DevExpress.XtraBars
 		public bool Enabled { get { return enabled; } set { enabled = value; Refresh(); } }
 		public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Refresh(); } }
 		public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; Refresh(); } }
-		public Font OwnFont { get { return ownFont; } set { ownFont = value; Refresh(); } }
+		public Font OwnFont { get { return ownFont ?? Control.DefaultFont; } set { ownFont = value; Refresh(); } }
 		public bool UseOwnFont { get { return useOwnFont; } set { useOwnFont = value; Refresh(); } }
 		public Font Font { get { return useOwnFont && ownFont != null ? ownFont : Control.DefaultFont; } }
 

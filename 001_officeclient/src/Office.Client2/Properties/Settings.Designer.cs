@@ -437,7 +437,7 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
         public int CompaniesFilterCategory {
             get {
                 return ((int)(this["CompaniesFilterCategory"]));
@@ -577,7 +577,7 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
         public int ContactsFilterCategory {
             get {
                 return ((int)(this["ContactsFilterCategory"]));
@@ -1099,6 +1099,40 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Drawing.Point ImportCompanies_Location {
+            get {
+                return ((global::System.Drawing.Point)(this["ImportCompanies_Location"]));
+            }
+            set {
+                this["ImportCompanies_Location"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ImportCompanies_Maximized {
+            get {
+                return ((bool)(this["ImportCompanies_Maximized"]));
+            }
+            set {
+                this["ImportCompanies_Maximized"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Drawing.Size ImportCompanies_Size {
+            get {
+                return ((global::System.Drawing.Size)(this["ImportCompanies_Size"]));
+            }
+            set {
+                this["ImportCompanies_Size"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int ImportCompanies_Splitter1 {
             get {
@@ -1118,6 +1152,40 @@ namespace Office.Client2.Properties {
             }
             set {
                 this["ImportCompanies_Splitter2"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Drawing.Point ImportContacts_Location {
+            get {
+                return ((global::System.Drawing.Point)(this["ImportContacts_Location"]));
+            }
+            set {
+                this["ImportContacts_Location"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ImportContacts_Maximized {
+            get {
+                return ((bool)(this["ImportContacts_Maximized"]));
+            }
+            set {
+                this["ImportContacts_Maximized"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Drawing.Size ImportContacts_Size {
+            get {
+                return ((global::System.Drawing.Size)(this["ImportContacts_Size"]));
+            }
+            set {
+                this["ImportContacts_Size"] = value;
             }
         }
         
@@ -1361,7 +1429,7 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("203")]
         public int MainFormSplitPosition {
             get {
                 return ((int)(this["MainFormSplitPosition"]));

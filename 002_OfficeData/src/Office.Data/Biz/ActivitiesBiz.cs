@@ -28,7 +28,7 @@ namespace Office.Data
             ExecuteTable(ds.Priority);
             ExecuteTable(ds.Label);
 
-            ExecuteQuery(ds.Users, "SELECT Users.Id_Users, Users.Login, Users.FullName, Teams.Name AS Team FROM Teams INNER JOIN Users ON Teams.Id_Teams = Users.Teams_Id");
+            ExecuteQuery(ds.Users, "SELECT Users.Id_Users, Users.Login, Users.FullName, Teams.Name AS Team, Users.Teams_Id FROM Teams INNER JOIN Users ON Teams.Id_Teams = Users.Teams_Id");
 
             return ds;
         }

@@ -3036,6 +3036,10 @@ namespace Office.Data {
             private global::System.Data.DataColumn columnFullName;
 
             private global::System.Data.DataColumn columnTeam;
+            
+            private global::System.Data.DataColumn columnTeams_Id;
+            
+            private global::System.Data.DataColumn column_FullName;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UsersDataTable() {
@@ -3152,6 +3156,8 @@ namespace Office.Data {
                 this.columnLogin = base.Columns["Login"];
                 this.columnFullName = base.Columns["FullName"];
                 this.columnTeam = base.Columns["Team"];
+                this.columnTeams_Id = base.Columns["Teams_Id"];
+                this.column_FullName = base.Columns["_FullName"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3164,6 +3170,10 @@ namespace Office.Data {
                 base.Columns.Add(this.columnFullName);
                 this.columnTeam = new global::System.Data.DataColumn("Team", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTeam);
+                this.columnTeams_Id = new global::System.Data.DataColumn("Teams_Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTeams_Id);
+                this.column_FullName = new global::System.Data.DataColumn("_FullName", typeof(string), "ISNULL(FullName, Login)", global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column_FullName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Users_Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId_Users}, true));
                 this.columnId_Users.AutoIncrement = true;

@@ -2519,6 +2519,8 @@ namespace Office.Data {
             private global::System.Data.DataColumn columnFullName;
 
             private global::System.Data.DataColumn columnTeam;
+            
+            private global::System.Data.DataColumn column_FullName;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UsersDataTable() {
@@ -2635,6 +2637,7 @@ namespace Office.Data {
                 this.columnLogin = base.Columns["Login"];
                 this.columnFullName = base.Columns["FullName"];
                 this.columnTeam = base.Columns["Team"];
+                this.column_FullName = base.Columns["_FullName"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2647,6 +2650,8 @@ namespace Office.Data {
                 base.Columns.Add(this.columnFullName);
                 this.columnTeam = new global::System.Data.DataColumn("Team", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTeam);
+                this.column_FullName = new global::System.Data.DataColumn("_FullName", typeof(string), "ISNULL(FullName, Login)", global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column_FullName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Users_Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId_Users}, true));
                 this.columnId_Users.AutoIncrement = true;

@@ -3316,6 +3316,8 @@ namespace Office.Data {
             private global::System.Data.DataColumn columnFullName;
 
             private global::System.Data.DataColumn columnTeam;
+            
+            private global::System.Data.DataColumn column_FullName;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UsersDataTable() {
@@ -3432,6 +3434,7 @@ namespace Office.Data {
                 this.columnLogin = base.Columns["Login"];
                 this.columnFullName = base.Columns["FullName"];
                 this.columnTeam = base.Columns["Team"];
+                this.column_FullName = base.Columns["_FullName"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3444,6 +3447,8 @@ namespace Office.Data {
                 base.Columns.Add(this.columnFullName);
                 this.columnTeam = new global::System.Data.DataColumn("Team", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTeam);
+                this.column_FullName = new global::System.Data.DataColumn("_FullName", typeof(string), "ISNULL(FullName, Login)", global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column_FullName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Users_Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId_Users}, true));
                 this.columnId_Users.AutoIncrement = true;
