@@ -25,6 +25,7 @@ namespace DevExpress.XtraEditors
 
 		public BaseEdit()
 		{
+			SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 			AttachProperties(CreateRepositoryItem());
 		}
 

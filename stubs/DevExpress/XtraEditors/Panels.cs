@@ -42,6 +42,7 @@ namespace DevExpress.XtraEditors
 		LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
 		public LabelControl() { TabStop = false; BackColor = Color.Transparent; SetStyle(ControlStyles.Selectable, false); UpdateAutoSize(); }
 
+		public bool UseMnemonic { get; set; } = true;
 		public LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; UpdateAutoSize(); } }
 		public ImageAlignToText ImageAlignToText { get; set; }
 		public LineLocation LineLocation { get; set; }
@@ -88,7 +89,7 @@ namespace DevExpress.XtraEditors
 				r = new Rectangle(r.Left + img.Width + 4, r.Top, Math.Max(0, r.Width - img.Width - 4), r.Height);
 			}
 			TextOptions o = Appearance.TextOptions;
-			TextFormatFlags f = TextFormatFlags.NoPrefix;
+			TextFormatFlags f = UseMnemonic ? TextFormatFlags.Default : TextFormatFlags.NoPrefix;
 			f |= o.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : o.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
 			f |= o.VAlignment == VertAlignment.Center ? TextFormatFlags.VerticalCenter : o.VAlignment == VertAlignment.Bottom ? TextFormatFlags.Bottom : TextFormatFlags.Top;
 			if (o.WordWrap == WordWrap.Wrap || autoSizeMode == LabelAutoSizeMode.Vertical) f |= TextFormatFlags.WordBreak;
