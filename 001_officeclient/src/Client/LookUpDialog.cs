@@ -105,7 +105,7 @@ namespace Office.Client2
 			{
 				if (column.Displayed && column.IsDataBound)
 				{
-					switch (column.ValueType.ToString())
+					switch ((column.ValueType ?? this.dataView.Table.Columns[column.DataPropertyName].DataType).ToString())
 					{
 						case "System.Int32":
 						case "System.Decimal":

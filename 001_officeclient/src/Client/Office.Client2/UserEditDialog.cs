@@ -1,3 +1,4 @@
+extern alias Jet;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -895,7 +896,7 @@ namespace Office.Client2 {
                 }
                 catch(Exception exc) {
                     // user login is assigned to another user.
-                    if(exc is System.Data.OleDb.OleDbException && ((System.Data.OleDb.OleDbException)exc).Errors[0].NativeError == -105121349) {
+                    if(exc is Jet::System.Data.OleDb.OleDbException && ((Jet::System.Data.OleDb.OleDbException)exc).Errors[0].NativeError == -105121349) {
                             TaskDialog.Show(this, Application.ProductName, Strings.users_duplicate, Strings.users_duplicate_info, new string[] { "OK" });
                             return;
                     }
@@ -922,7 +923,7 @@ namespace Office.Client2 {
                 }
                 catch(Exception exc) {
                     // user login is assigned to another user.
-                    if(exc is System.Data.OleDb.OleDbException && ((System.Data.OleDb.OleDbException)exc).Errors[0].NativeError == -105121349) {
+                    if(exc is Jet::System.Data.OleDb.OleDbException && ((Jet::System.Data.OleDb.OleDbException)exc).Errors[0].NativeError == -105121349) {
                         TaskDialog.Show(this, Application.ProductName, Strings.users_duplicate, Strings.users_duplicate_info, new string[] { "OK" });
                         return;
                     }

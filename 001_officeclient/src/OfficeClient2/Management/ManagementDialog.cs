@@ -1,3 +1,4 @@
+extern alias Jet;
 #region Using directives
 
 using System;
@@ -445,7 +446,7 @@ namespace Office.Client2 {
 				} catch (Exception exc) {
 
 					// Handle integrity constraint violation
-					if (exc is System.Data.OleDb.OleDbException && ((System.Data.OleDb.OleDbException)exc).ErrorCode == -2147467259) {
+					if (exc is Jet::System.Data.OleDb.OleDbException && ((Jet::System.Data.OleDb.OleDbException)exc).ErrorCode == -2147467259) {
 						TaskDialog.Show(this, SystemIcons.Information, Application.ProductName, Strings.cant_delete_team, Strings.cant_delete_team_info, new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
 					} else {
 						// Show generic error

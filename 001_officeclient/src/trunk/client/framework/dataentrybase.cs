@@ -1,3 +1,4 @@
+extern alias Jet;
 using System;
 using System.Net.Sockets;
 using System.Windows.Forms;
@@ -5,7 +6,7 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.OleDb;
+using Jet::System.Data.OleDb;
 using System.Runtime.Remoting;
 using System.Configuration.Install;
 using DevExpress.XtraEditors;
