@@ -25,14 +25,16 @@ namespace DevExpress.XtraBars
 				editValue = value;
 				Refresh();
 				EventHandler h = EditValueChanged;
-				if (h != null) h(this, EventArgs.Empty);
+				if (h != null && updates == 0) h(this, EventArgs.Empty);
 			}
 		}
 
 		public event EventHandler EditValueChanged;
 
-		public void BeginUpdate() { }
-		public void EndUpdate() { }
+		// between BeginUpdate and EndUpdate a new value raises no EditValueChanged
+		int updates;
+		public void BeginUpdate() { updates++; }
+		public void EndUpdate() { if (updates > 0) updates--; }
 
 		internal override void OnStripClick(BarItemLink link) { }
 

@@ -427,7 +427,8 @@ namespace DevExpress.XtraEditors
 				OnPopupClosed(accepted);
 				if (CloseUp != null) CloseUp(this, EventArgs.Empty);
 				Properties.RaiseCloseUp(this);
-				shown.Dispose();
+				// disposed once the click that closed it has been handled
+				if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)shown.Dispose); else shown.Dispose();
 			};
 			dropDown.Show(this, new Point(0, Height));
 			content.Focus();

@@ -728,6 +728,11 @@ INSERT INTO Label (Id_Label, Label, Color) VALUES (6, 'Travel Required', 'c7,f4,
 INSERT INTO Label (Id_Label, Label, Color) VALUES (7, 'Needs Preparation', 'cf,db,98');
 INSERT INTO Label (Id_Label, Label, Color) VALUES (8, 'Birthday', 'e0,cf,e9');
 INSERT INTO Label (Id_Label, Label, Color) VALUES (9, 'Anniversary', '8d,e9,df');
+-- the root folder of each entity's folder tree
+INSERT INTO TreeNodes (Id_TreeNodes, EntityType_Id, TreeNodes_Id, Icon, Label, SortOrder) VALUES (1, 1, NULL, 0, 'Companies', 0);
+INSERT INTO TreeNodes (Id_TreeNodes, EntityType_Id, TreeNodes_Id, Icon, Label, SortOrder) VALUES (2, 2, NULL, 0, 'Contacts', 0);
+INSERT INTO TreeNodes (Id_TreeNodes, EntityType_Id, TreeNodes_Id, Icon, Label, SortOrder) VALUES (3, 4, NULL, 0, 'Contracts', 0);
+INSERT INTO TreeNodes (Id_TreeNodes, EntityType_Id, TreeNodes_Id, Icon, Label, SortOrder) VALUES (4, 5, NULL, 0, 'Cases', 0);
 INSERT INTO UserFieldsSetup (EntityType_Id) VALUES (1);
 INSERT INTO UserFieldsSetup (EntityType_Id) VALUES (2);
 INSERT INTO UserFieldsSetup (EntityType_Id) VALUES (3);
