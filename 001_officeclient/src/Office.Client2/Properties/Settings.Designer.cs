@@ -833,9 +833,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Point DataEntryActivities_Location {
+        public global::System.Drawing.Point? DataEntryActivities_Location {
             get {
-                return ((global::System.Drawing.Point)(this["DataEntryActivities_Location"]));
+                return ((global::System.Drawing.Point?)(this["DataEntryActivities_Location"]));
             }
             set {
                 this["DataEntryActivities_Location"] = value;
@@ -856,9 +856,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Size DataEntryActivities_Size {
+        public global::System.Drawing.Size? DataEntryActivities_Size {
             get {
-                return ((global::System.Drawing.Size)(this["DataEntryActivities_Size"]));
+                return ((global::System.Drawing.Size?)(this["DataEntryActivities_Size"]));
             }
             set {
                 this["DataEntryActivities_Size"] = value;
@@ -867,9 +867,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Point DataEntryCases_Location {
+        public global::System.Drawing.Point? DataEntryCases_Location {
             get {
-                return ((global::System.Drawing.Point)(this["DataEntryCases_Location"]));
+                return ((global::System.Drawing.Point?)(this["DataEntryCases_Location"]));
             }
             set {
                 this["DataEntryCases_Location"] = value;
@@ -890,9 +890,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Size DataEntryCases_Size {
+        public global::System.Drawing.Size? DataEntryCases_Size {
             get {
-                return ((global::System.Drawing.Size)(this["DataEntryCases_Size"]));
+                return ((global::System.Drawing.Size?)(this["DataEntryCases_Size"]));
             }
             set {
                 this["DataEntryCases_Size"] = value;
@@ -901,9 +901,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Point DataEntryCompanies_Location {
+        public global::System.Drawing.Point? DataEntryCompanies_Location {
             get {
-                return ((global::System.Drawing.Point)(this["DataEntryCompanies_Location"]));
+                return ((global::System.Drawing.Point?)(this["DataEntryCompanies_Location"]));
             }
             set {
                 this["DataEntryCompanies_Location"] = value;
@@ -924,9 +924,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Size DataEntryCompanies_Size {
+        public global::System.Drawing.Size? DataEntryCompanies_Size {
             get {
-                return ((global::System.Drawing.Size)(this["DataEntryCompanies_Size"]));
+                return ((global::System.Drawing.Size?)(this["DataEntryCompanies_Size"]));
             }
             set {
                 this["DataEntryCompanies_Size"] = value;
@@ -935,9 +935,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Point DataEntryContacts_Location {
+        public global::System.Drawing.Point? DataEntryContacts_Location {
             get {
-                return ((global::System.Drawing.Point)(this["DataEntryContacts_Location"]));
+                return ((global::System.Drawing.Point?)(this["DataEntryContacts_Location"]));
             }
             set {
                 this["DataEntryContacts_Location"] = value;
@@ -958,9 +958,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Size DataEntryContacts_Size {
+        public global::System.Drawing.Size? DataEntryContacts_Size {
             get {
-                return ((global::System.Drawing.Size)(this["DataEntryContacts_Size"]));
+                return ((global::System.Drawing.Size?)(this["DataEntryContacts_Size"]));
             }
             set {
                 this["DataEntryContacts_Size"] = value;
@@ -969,9 +969,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Point DataEntryContracts_Location {
+        public global::System.Drawing.Point? DataEntryContracts_Location {
             get {
-                return ((global::System.Drawing.Point)(this["DataEntryContracts_Location"]));
+                return ((global::System.Drawing.Point?)(this["DataEntryContracts_Location"]));
             }
             set {
                 this["DataEntryContracts_Location"] = value;
@@ -992,9 +992,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Size DataEntryContracts_Size {
+        public global::System.Drawing.Size? DataEntryContracts_Size {
             get {
-                return ((global::System.Drawing.Size)(this["DataEntryContracts_Size"]));
+                return ((global::System.Drawing.Size?)(this["DataEntryContracts_Size"]));
             }
             set {
                 this["DataEntryContracts_Size"] = value;
@@ -1099,9 +1099,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Point ImportCompanies_Location {
+        public global::System.Drawing.Point? ImportCompanies_Location {
             get {
-                return ((global::System.Drawing.Point)(this["ImportCompanies_Location"]));
+                return ((global::System.Drawing.Point?)(this["ImportCompanies_Location"]));
             }
             set {
                 this["ImportCompanies_Location"] = value;
@@ -1122,9 +1122,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Size ImportCompanies_Size {
+        public global::System.Drawing.Size? ImportCompanies_Size {
             get {
-                return ((global::System.Drawing.Size)(this["ImportCompanies_Size"]));
+                return ((global::System.Drawing.Size?)(this["ImportCompanies_Size"]));
             }
             set {
                 this["ImportCompanies_Size"] = value;
@@ -1157,9 +1157,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Point ImportContacts_Location {
+        public global::System.Drawing.Point? ImportContacts_Location {
             get {
-                return ((global::System.Drawing.Point)(this["ImportContacts_Location"]));
+                return ((global::System.Drawing.Point?)(this["ImportContacts_Location"]));
             }
             set {
                 this["ImportContacts_Location"] = value;
@@ -1180,9 +1180,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Size ImportContacts_Size {
+        public global::System.Drawing.Size? ImportContacts_Size {
             get {
-                return ((global::System.Drawing.Size)(this["ImportContacts_Size"]));
+                return ((global::System.Drawing.Size?)(this["ImportContacts_Size"]));
             }
             set {
                 this["ImportContacts_Size"] = value;
@@ -1251,9 +1251,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Point LogViewForm_Location {
+        public global::System.Drawing.Point? LogViewForm_Location {
             get {
-                return ((global::System.Drawing.Point)(this["LogViewForm_Location"]));
+                return ((global::System.Drawing.Point?)(this["LogViewForm_Location"]));
             }
             set {
                 this["LogViewForm_Location"] = value;
@@ -1274,9 +1274,9 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::System.Drawing.Size LogViewForm_Size {
+        public global::System.Drawing.Size? LogViewForm_Size {
             get {
-                return ((global::System.Drawing.Size)(this["LogViewForm_Size"]));
+                return ((global::System.Drawing.Size?)(this["LogViewForm_Size"]));
             }
             set {
                 this["LogViewForm_Size"] = value;

@@ -1,6 +1,8 @@
 namespace Office.Client2.Properties {
     
     
+    // The windows' saved places (<Form>_Location, <Form>_Size) are nullable, so that a first start reads null
+    // under Mono too, where a value type without a default would read as an empty point or size.
     internal sealed partial class Settings {
         
         /// <summary>
