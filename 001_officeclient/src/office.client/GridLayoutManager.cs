@@ -141,14 +141,14 @@ namespace Office.Client
 
 		public void SaveLayout()
 		{
-			Properties.Settings.Default[key] = GetLayout();
+			Office.Client2.Properties.Settings.Default[key] = GetLayout();
 		}
 
 		public void RestoreLayout()
 		{
-			if (Properties.Settings.Default[key].ToString().Length > 0)
+			if (Office.Client2.Properties.Settings.Default[key].ToString().Length > 0)
 			{
-				SetLayout(Properties.Settings.Default[key].ToString());
+				SetLayout(Office.Client2.Properties.Settings.Default[key].ToString());
 			}
 		}
 

@@ -46,6 +46,7 @@ namespace Office.Client2
 				dialog.lblInfo.Text = info;
 				dialog.txtDetails.Text = details;
 				dialog.cmdDetails.Enabled = !string.IsNullOrEmpty(details);
+				dialog.Arrange();
 
 				if (owner == null)
 					dialog.StartPosition = FormStartPosition.CenterScreen;
@@ -55,6 +56,22 @@ namespace Office.Client2
 		}
 
 		#endregion
+
+		// the info goes below the message, and the buttons below both
+		private void Arrange()
+		{
+			lblMessage.Height = TextRenderer.MeasureText(lblMessage.Text, lblMessage.Appearance.Font ?? this.Font,
+				new Size(lblMessage.Width, 0), TextFormatFlags.WordBreak).Height;
+			lblInfo.Top = lblMessage.Bottom + 8;
+			lblInfo.Height = TextRenderer.MeasureText(lblInfo.Text, this.Font,
+				new Size(lblInfo.Width, 0), TextFormatFlags.WordBreak).Height;
+
+			int shift = Math.Max(lblInfo.Bottom, picIcon.Bottom) + 16 - cmdOk.Top;
+			cmdOk.Top += shift;
+			cmdDetails.Top += shift;
+			txtDetails.Top += shift;
+			this.ClientSize = new Size(this.ClientSize.Width, this.ClientSize.Height + shift);
+		}
 
 		#region Events
 
