@@ -292,9 +292,24 @@ namespace Office.Client2
 
 		#region Static constructors
 
+		public static Bitmap LookUpImage
+		{
+			get
+			{
+				Bitmap image = Office.Client.Properties.Resources.lookup;
+				image.MakeTransparent(Color.Magenta);
+				return image;
+			}
+		}
+
 		public static LookUpDialog LookUpCompanies()
 		{
 			LookUpDialog dialog = new LookUpDialog(Resources2.lookup_companies, PickList.Companies);
+
+			// Handle window size settings
+			dialog.keySettingsSize = "LookUpCompaniesSize";
+			if (Properties.Settings.Default[dialog.keySettingsSize] != null)
+				dialog.Size = Properties.Settings.Default.LookUpCompaniesSize;
 
 			dialog.AddSpringColumn("CompanyName", Resources2.ResourceManager.GetString("Companies_colCompanyName"), 100, ListSortDirection.Ascending);
 			return dialog;
@@ -304,6 +319,11 @@ namespace Office.Client2
 		{
 			LookUpDialog dialog = new LookUpDialog(Resources2.lookup_contacts, PickList.Contacts);
 
+			// Handle window size settings
+			dialog.keySettingsSize = "LookUpContactsSize";
+			if (Properties.Settings.Default[dialog.keySettingsSize] != null)
+				dialog.Size = Properties.Settings.Default.LookUpContactsSize;
+
 			dialog.AddSpringColumn("_FullName", Resources2.ResourceManager.GetString("Contacts_colFullName"), 100, ListSortDirection.Ascending);
 			dialog.AddSpringColumn("CompanyName", Resources2.ResourceManager.GetString("Companies_colCompanyName"), 75, ListSortDirection.Ascending);
 			return dialog;
@@ -312,6 +332,11 @@ namespace Office.Client2
 		public static LookUpDialog LookUpContracts()
 		{
 			LookUpDialog dialog = new LookUpDialog(Resources2.lookup_contracts, PickList.Contracts);
+
+			// Handle window size settings
+			dialog.keySettingsSize = "LookUpContractsSize";
+			if (Properties.Settings.Default[dialog.keySettingsSize] != null)
+				dialog.Size = Properties.Settings.Default.LookUpContractsSize;
 
 			dialog.AddColumn("Code", Resources2.ResourceManager.GetString("Contracts_colCode"), 100);
 			dialog.AddColumn("Number", Resources2.ResourceManager.GetString("Contracts_colNumber"), 75);
@@ -324,6 +349,11 @@ namespace Office.Client2
 		public static LookUpDialog LookUpCases()
 		{
 			LookUpDialog dialog = new LookUpDialog(Resources2.lookup_cases, PickList.Cases);
+
+			// Handle window size settings
+			dialog.keySettingsSize = "LookUpCasesSize";
+			if (Properties.Settings.Default[dialog.keySettingsSize] != null)
+				dialog.Size = Properties.Settings.Default.LookUpCasesSize;
 
 			dialog.AddColumn("Code", Resources2.ResourceManager.GetString("Cases_colCode"), 100);
 			dialog.AddSpringColumn("Subject", Resources2.ResourceManager.GetString("Cases_colSubject"), 100);

@@ -1357,6 +1357,54 @@ namespace Office.Client2.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("470, 360")]
+        public global::System.Drawing.Size LookUpCasesSize {
+            get {
+                return ((global::System.Drawing.Size)(this["LookUpCasesSize"]));
+            }
+            set {
+                this["LookUpCasesSize"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("470, 360")]
+        public global::System.Drawing.Size LookUpCompaniesSize {
+            get {
+                return ((global::System.Drawing.Size)(this["LookUpCompaniesSize"]));
+            }
+            set {
+                this["LookUpCompaniesSize"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("470, 360")]
+        public global::System.Drawing.Size LookUpContactsSize {
+            get {
+                return ((global::System.Drawing.Size)(this["LookUpContactsSize"]));
+            }
+            set {
+                this["LookUpContactsSize"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("470, 360")]
+        public global::System.Drawing.Size LookUpContractsSize {
+            get {
+                return ((global::System.Drawing.Size)(this["LookUpContractsSize"]));
+            }
+            set {
+                this["LookUpContractsSize"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool LookUseWindowsXPTheme {
             get {
