@@ -18,7 +18,7 @@ namespace Office.Client2
             if ((SourceDataSet == null) || (mappings.Length == 0))
                 return;
 
-            TargetDataSet = CompaniesProcess.Read(-1);
+            TargetDataSet = BizFactory.GetInstance().CompaniesBiz.ImportRead(null);
 
             DataTable source = SourceDataSet.Tables[tableName];
 

@@ -11,6 +11,7 @@ namespace Office.Client2
 	public partial class MoveItemsDialog : DialogBase
 	{
 		private PickListTree pickListTree;
+		private int selectedNode;
 
 		public MoveItemsDialog()
 		{
@@ -31,7 +32,7 @@ namespace Office.Client2
 		/// </summary>
 		public int SelectedNode
 		{
-			get { return (this.treeView.SelectedNode == null) ? 0 : (int)this.treeView.SelectedNode.Tag; }
+			get { return this.selectedNode; }
 		}
 
 		private void MoveItemsDialog_Load(object sender, EventArgs e)
@@ -42,7 +43,11 @@ namespace Office.Client2
 		private void cmdOk_Click(object sender, EventArgs e)
 		{
 			if (this.treeView.SelectedNode != null)
+			{
+				// kept here: Mono clears the tree's selection once the dialog has closed
+				this.selectedNode = (int)this.treeView.SelectedNode.Tag;
 				this.DialogResult = DialogResult.OK;
+			}
 		}
 
 		private void treeView_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)

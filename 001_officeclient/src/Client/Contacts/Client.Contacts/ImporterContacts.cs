@@ -21,7 +21,8 @@ namespace Office.Client2
             {
                 return;
             }
-            TargetDataSet = ContactsProcess.Read(-1);
+            TargetDataSet = BizFactory.GetInstance().ContactsBiz.ImportRead(null);
+            TargetDataSet.Contacts._FullNameColumn.Expression = PersonalizationHelper.GetFullNameExpression;
             DataTable sourceTable = SourceDataSet.Tables[tableName];
             foreach (DataRow row in sourceTable.Rows)
             {
