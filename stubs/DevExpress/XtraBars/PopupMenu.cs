@@ -39,7 +39,12 @@ namespace DevExpress.XtraBars
 			if (menu == null)
 			{
 				menu = new ContextMenuStrip();
-				menu.Closed += delegate { EventHandler h = CloseUp; if (h != null) h(this, EventArgs.Empty); };
+				// CloseUp follows the clicked item's ItemClick, so it is raised once the click has been handled
+				menu.Closed += delegate (object sender, ToolStripDropDownClosedEventArgs e)
+				{
+					MethodInvoker raise = delegate { EventHandler h = CloseUp; if (h != null) h(this, EventArgs.Empty); };
+					if (e.CloseReason == ToolStripDropDownCloseReason.ItemClicked && menu.IsHandleCreated) menu.BeginInvoke(raise); else raise();
+				};
 			}
 			BarStrips.Fill(menu.Items, itemLinks, StripPlace.Menu);
 			menu.Show(point);

@@ -226,8 +226,8 @@ namespace DevExpress.XtraEditors
 		{
 			base.OnPropertiesChanged();
 			if (textBox == null || !(base.Properties is RepositoryItemButtonEdit)) return;
-			textBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
-			if (Properties.TextEditStyle == TextEditStyles.DisableTextEditor) textBox.ReadOnly = true;
+			// without a text editor the value is still shown, read-only
+			if (Properties.TextEditStyle != TextEditStyles.Standard) textBox.ReadOnly = true;
 			BuildButtons();
 		}
 
@@ -359,7 +359,7 @@ namespace DevExpress.XtraEditors
 		{
 			textBox.MouseDown += delegate (object s, MouseEventArgs e)
 			{
-				if (e.Button == MouseButtons.Left && Properties.TextEditStyle == TextEditStyles.DisableTextEditor) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
+				if (e.Button == MouseButtons.Left && Properties.TextEditStyle != TextEditStyles.Standard) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
 			};
 		}
 
@@ -427,6 +427,9 @@ namespace DevExpress.XtraEditors
 				OnPopupClosed(accepted);
 				if (CloseUp != null) CloseUp(this, EventArgs.Empty);
 				Properties.RaiseCloseUp(this);
+				// Mono may keep routing keys to the closed drop-down: release it before disposing it
+				System.Reflection.PropertyInfo capture = typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+				if (capture != null && capture.GetValue(null, null) == shown) capture.SetValue(null, null, null);
 				// disposed once the click that closed it has been handled
 				if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)shown.Dispose); else shown.Dispose();
 			};

@@ -356,6 +356,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		object RecordOf(int handle)
 		{
+			// a handle of the rows before the list shrank (a filter or a deletion) has no record any more
+			if (dataRows[handle] >= list.Count) return null;
 			object item = list[dataRows[handle]];
 			DataRowView drv = item as DataRowView;
 			return drv != null ? drv.Row : item;

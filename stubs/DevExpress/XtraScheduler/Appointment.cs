@@ -122,7 +122,8 @@ namespace DevExpress.XtraScheduler
 		// The reminders XML as the Activities table keeps it.
 		internal static string ToXml(ReminderCollection reminders)
 		{
-			if (reminders.Count == 0) return null;
+			// no reminder is written as an empty text (callers test the mapped field against string.Empty)
+			if (reminders.Count == 0) return string.Empty;
 			System.Text.StringBuilder sb = new System.Text.StringBuilder("<Reminders>");
 			foreach (Reminder r in reminders)
 				sb.AppendFormat("<Reminder AlertTime=\"{0}\" TimeBeforeStart=\"{1}\" />", r.AlertTime.ToString("M\\/d\\/yyyy H:mm:ss", CultureInfo.InvariantCulture), r.TimeBeforeStart);

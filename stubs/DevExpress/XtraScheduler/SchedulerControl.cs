@@ -286,6 +286,14 @@ namespace DevExpress.XtraScheduler
 		{
 			Appointment a = r.Appointment;
 			object key = a.row != null ? (object)a.row.Row : a.RecurrencePattern != null && a.RecurrencePattern.row != null ? (object)a.RecurrencePattern.row.Row : a;
+			// a stored row is known by its key values, so that a reminder alerted once is not alerted again when the data is reloaded
+			System.Data.DataRow row = key as System.Data.DataRow;
+			if (row != null && (row.RowState & (System.Data.DataRowState.Detached | System.Data.DataRowState.Deleted)) == 0 && row.Table.PrimaryKey.Length > 0)
+			{
+				System.Text.StringBuilder pk = new System.Text.StringBuilder(row.Table.TableName);
+				foreach (System.Data.DataColumn c in row.Table.PrimaryKey) pk.Append('|').Append(row[c]);
+				return pk + "|" + a.RecurrenceIndex + "|" + r.AlertTime.Ticks;
+			}
 			return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(key) + "|" + a.RecurrenceIndex + "|" + r.AlertTime.Ticks;
 		}
 

@@ -246,6 +246,8 @@ namespace DevExpress.XtraScheduler.UI
 			FillMonths(cbYearlyMonth1);
 			FillWeekOfMonth(cbYearlyWeekOfMonth);
 			FillWeekDays(cbYearlyWeekDays);
+			// named as callers find them (localization by control name)
+			chkDay.Name = "chkDay"; chkWeekOfMonth.Name = "chkWeekOfMonth"; lblYearlyOf.Name = "lblYearlyOf";
 			Controls.AddRange(new Control[] { chkDay, cbYearlyMonth, spinYearlyDayNumber, chkWeekOfMonth, cbYearlyWeekOfMonth, cbYearlyWeekDays, lblYearlyOf, cbYearlyMonth1 });
 			LoadFrom(new RecurrenceInfo());
 		}
