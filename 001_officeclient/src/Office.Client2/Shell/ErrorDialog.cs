@@ -1,3 +1,4 @@
+extern alias Jet;
 using System;
 using System.Drawing;
 using System.Net.Sockets;
@@ -33,6 +34,8 @@ namespace Office.Client2
 			string message = Strings.biz_unknown_error;
 			if (exception is SocketException || exception is RemotingException)
 				message = Strings.biz_remoting_error;
+			else if (exception is Jet::System.Data.OleDb.OleDbException && ((Jet::System.Data.OleDb.OleDbException)exception).Errors[0].NativeError == -105121349)
+				message = Strings.record_duplicated;
 
 			Show(owner, caption, message, exception.Message, exception.ToString());
 		}
