@@ -130,6 +130,14 @@ namespace DevExpress.XtraTab
 			if (h != null && page != null) h(this, new TabPageChangedEventArgs(prev, page));
 		}
 
+		// The pages take their size from the inner tab control at once, so that the designer's anchored controls
+		// keep their distances even while this control's layout is suspended.
+		protected override void OnSizeChanged(EventArgs e)
+		{
+			base.OnSizeChanged(e);
+			Tabs.Size = ClientSize;
+		}
+
 		protected override void OnLayout(LayoutEventArgs levent)
 		{
 			base.OnLayout(levent);
