@@ -472,7 +472,7 @@ namespace Office.Data
 				if (Convert.ToInt32(ExecuteScalar("SELECT COUNT(*) FROM ChatRooms WHERE Id_Rooms = ?", room)) == 0) return false;
 				object last = ExecuteScalar("SELECT MAX(Id_Messages) FROM ChatMessages WHERE Rooms_Id = ?", room);
 				int lastMessage = last == null || last == DBNull.Value ? 0 : Convert.ToInt32(last);
-				if (ExecuteNonQuery("UPDATE ChatMembers SET Invited = ?, LastMessage = ? WHERE Rooms_Id = ? AND Users_Id = ?", false, lastMessage, room, Users_Id) == 0)
+				if (ExecuteNonQuery("UPDATE ChatMembers SET Invited = ? WHERE Rooms_Id = ? AND Users_Id = ?", false, room, Users_Id) == 0) // an invited user reads the room from the invitation on
 				{
 					if (room != 0) return false;
 					ExecuteNonQuery("INSERT INTO ChatMembers (Rooms_Id, Users_Id, Invited, LastMessage) VALUES (?, ?, ?, ?)", room, Users_Id, false, lastMessage);
