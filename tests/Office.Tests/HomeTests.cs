@@ -260,7 +260,7 @@ namespace Office.Tests
 			Assert.True(ManagementProcess.JoinRoom(room, "bob joined"));
 			DataSet info = ManagementProcess.ReadChatInfo(room, new[] { "hi" });
 			Assert.Equal(new[] { admin, bob }, info.Tables["Users"].Rows.Cast<DataRow>().Select(r => (int)r["Id_Users"]).OrderBy(i => i));
-			Assert.Equal(new[] { "bob joined", "hi" }, info.Tables["Messages"].Rows.Cast<DataRow>().Select(r => r["Message"].ToString()));
+			Assert.Equal(new[] { "admin joined", "hello bob", "bob joined", "hi" }, info.Tables["Messages"].Rows.Cast<DataRow>().Select(r => r["Message"].ToString()));
 			Assert.Equal(0, ManagementProcess.ReadChatInfo(room, new string[0]).Tables["Messages"].Rows.Count);
 
 			Program.UserContext.Init(session.Ticket);
