@@ -39,6 +39,8 @@ namespace Office.Tests
 				ContractsProcess contract = new ContractsProcess();
 				contract.DataRow.Subject = subject;
 				contract.DataRow.Entities_Id = acme;
+				contract.DataRow.StartDate = DateTime.Today;
+				contract.DataRow.EndDate = DateTime.Today.AddDays(10);
 				contract.Update();
 			}
 			Settings.Default.ContractsFilterTime = 0;
@@ -47,6 +49,7 @@ namespace Office.Tests
 			DataPanelContracts panel = (DataPanelContracts)module.DataPanel;
 			GridView view = (GridView)panel.GridControl.DefaultView;
 			Assert.Equal(new[] { "Hosting", "Support" }, Column(view, "Subject"));
+			Assert.Equal("10", view.GetRowCellDisplayText(0, "Duration"));
 
 			EntitySession.Get<TextEdit>(panel, "txtSearch").Text = "host";
 			module.UpdateFilter();

@@ -5,7 +5,8 @@ namespace Office.Client2
 {
 	/// <summary>
 	/// Formats a duration given as minutes (or as a TimeSpan). The format has three sections,
-	/// "negative;zero;positive": the first two are shown as they are, the positive one shows the
+	/// "negative;zero;positive" (a format of more sections takes its last as the positive one,
+	/// as the contracts' ";0;;{d}"): the first two are shown as they are, the positive one shows the
 	/// duration through the tokens {d} (days), {h} (hours) and {m} (minutes), each followed by its
 	/// unit text; a part whose value is 0 is left out.
 	/// </summary>
@@ -19,12 +20,12 @@ namespace Office.Client2
 		{
 			if (format != null)
 			{
-				string[] sections = format.Split(new char[] { ';' }, 3);
-				if (sections.Length == 3)
+				string[] sections = format.Split(';');
+				if (sections.Length >= 3)
 				{
 					negative = sections[0];
 					zero = sections[1];
-					positive = sections[2];
+					positive = sections[sections.Length - 1];
 				}
 				else
 				{
