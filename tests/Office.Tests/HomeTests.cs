@@ -261,7 +261,7 @@ namespace Office.Tests
 			DataSet info = ManagementProcess.ReadChatInfo(room, new[] { "hi" });
 			Assert.Equal(new[] { admin, bob }, info.Tables["Users"].Rows.Cast<DataRow>().Select(r => (int)r["Id_Users"]).OrderBy(i => i));
 			Assert.Equal(new[] { "admin joined", "hello bob", "bob joined", "hi" }, info.Tables["Messages"].Rows.Cast<DataRow>().Select(r => r["Message"].ToString()));
-			Assert.Equal(0, ManagementProcess.ReadChatInfo(room, new string[0]).Tables["Messages"].Rows.Count);
+			Assert.False(ManagementProcess.ReadChatInfo(room, new string[0]).Tables.Contains("Messages"));
 
 			Program.UserContext.Init(session.Ticket);
 			Assert.Equal(new[] { "bob joined", "hi" }, ManagementProcess.ReadChatInfo(room, new string[0]).Tables["Messages"].Rows.Cast<DataRow>().Select(r => r["Message"].ToString()));

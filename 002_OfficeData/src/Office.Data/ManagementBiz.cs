@@ -432,7 +432,7 @@ namespace Office.Data
 
 		/// <summary>
 		/// Posts the user's pending messages to the room and reads the users in the room (Users: Id_Users, Name)
-		/// and the messages the user has not read yet (Messages: Users_Id, Message, Time).
+		/// and the messages the user has not read yet (Messages: Users_Id, Message, Time; only when there are any).
 		/// </summary>
 		public DataSet ReadChatInfo(UserTicket ticket, int room, string[] pending)
 		{
@@ -447,9 +447,9 @@ namespace Office.Data
 				object last = ExecuteScalar("SELECT LastMessage FROM ChatMembers WHERE Rooms_Id = ? AND Users_Id = ?", room, Users_Id);
 				DataTable messages = ExecuteQuery(new DataTable("Messages"), "SELECT Id_Messages, Users_Id, Message, [Time] FROM ChatMessages WHERE Rooms_Id = ? AND Id_Messages > ? ORDER BY Id_Messages",
 					room, last == null || last == DBNull.Value ? 0 : Convert.ToInt32(last));
-				ds.Tables.Add(messages);
 				if (messages.Rows.Count > 0)
 				{
+					ds.Tables.Add(messages);
 					ExecuteNonQuery("UPDATE ChatMembers SET LastMessage = ? WHERE Rooms_Id = ? AND Users_Id = ?", messages.Rows[messages.Rows.Count - 1]["Id_Messages"], room, Users_Id);
 				}
 				return ds;
