@@ -125,9 +125,9 @@ namespace Office.Client2
 			this.comboMailMergeType.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.comboMailMergeType.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Document", 1),
-			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("E-mail", 2),
-			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Generic", 10)});
+			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Document", 1, -1),
+			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("E-mail", 2, -1),
+			new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Generic", 10, -1)});
 			this.comboMailMergeType.Name = "comboMailMergeType";
 			// 
 			// lblTitle
