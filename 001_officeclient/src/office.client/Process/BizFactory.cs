@@ -38,6 +38,7 @@ namespace Office.Client2.Process
                 (_instance.channel==null && Office.Client2.Properties.Settings.Default.UseRemote)  ||
                 (_instance.channel!=null && !Office.Client2.Properties.Settings.Default.UseRemote)     )
             {
+                if (_instance != null) _instance.Dispose();
                 _instance = new BizFactory();
             }
 
