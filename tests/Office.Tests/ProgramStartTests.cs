@@ -252,6 +252,11 @@ namespace Office.Tests
 				Assert.Equal("5-martie-2024", new DateTime(2024, 3, 5).ToString("D"));
 				Assert.Equal("Conţine", Localizer.Active.GetLocalizedString(StringId.FilterClauseContains));
 				Assert.IsType<RoGridLocalizer>(GridLocalizer.Active);
+
+				// a short format of its own leaves the long one of the culture when that is "Auto"
+				Settings.Default.System_LongDateFormat = "Auto";
+				Program.ApplySettings();
+				Assert.Equal(new CultureInfo("ro-RO").DateTimeFormat.LongDatePattern, Thread.CurrentThread.CurrentCulture.DateTimeFormat.LongDatePattern);
 			}
 			finally
 			{

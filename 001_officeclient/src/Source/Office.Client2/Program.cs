@@ -331,7 +331,8 @@ namespace Office.Client2
             {
                 cultureInfo.DateTimeFormat.DateSeparator = settings.System_DateSeparator;
                 cultureInfo.DateTimeFormat.ShortDatePattern = settings.System_ShortDateFormat.Replace("/", settings.System_DateSeparator);
-                cultureInfo.DateTimeFormat.LongDatePattern = settings.System_LongDateFormat.Replace("/", settings.System_DateSeparator);
+                if (settings.System_LongDateFormat != "Auto")
+                    cultureInfo.DateTimeFormat.LongDatePattern = settings.System_LongDateFormat.Replace("/", settings.System_DateSeparator);
             }
 
             switch (cultureInfo.Name)
