@@ -113,6 +113,7 @@ namespace Office.Tests
 		public void PersonalSettingsAreSavedAndApplied()
 		{
 			Settings.Default.System_Localization = "en";
+			Program.ApplySettings();
 			Settings.Default.CompaniesConfirmDelete = true;
 			using (PersonalSettingsDialog dialog = new PersonalSettingsDialog())
 			{
@@ -123,6 +124,8 @@ namespace Office.Tests
 				Field<ComboBoxEdit>(dialog, "cboShortDateFormat").SelectedIndex = 2;
 				Field<CheckEdit>(dialog, "chkCompaniesDelete").Checked = false;
 				Field<ComboBoxEdit>(dialog, "cboColumnSeparator").SelectedIndex = 1;
+				ComboBoxEdit start = Field<ComboBoxEdit>(dialog, "cboStartTime");
+				start.SelectedIndex = start.Properties.Items.Count / 3;
 				Click(dialog, "cmdOk_Click");
 				Assert.Equal(DialogResult.OK, dialog.DialogResult);
 				Assert.False(dialog.RestartApplication);
@@ -130,6 +133,7 @@ namespace Office.Tests
 			Assert.Equal("#.###,?", Settings.Default.System_DigitGrouping);
 			Assert.Equal("dd/MM/yyyy", Settings.Default.System_ShortDateFormat);
 			Assert.False(Settings.Default.CompaniesConfirmDelete);
+			Assert.Equal(TimeSpan.FromHours(8), Settings.Default.CalendarWorkStartTime);
 			Assert.Equal(',', Settings.Default.ImportColumnSeparator);
 			Assert.Equal("1.234,5", 1234.5m.ToString("n"));
 			Assert.Equal("05.03.2024", new DateTime(2024, 3, 5).ToString("d"));

@@ -445,8 +445,8 @@ namespace Office.Client2 {
                 int min = (int)cboCalendarInterval.Duration.TotalMinutes;
                 for (int m = 0; m < 60 / min; m++) {
                     DateTime dt = new DateTime(2000, 1, 1, h, m * min, 0);
-                    cboStartTime.Properties.Items.Add(dt.ToShortTimeString());
-                    cboEndTime.Properties.Items.Add(dt.ToShortTimeString());
+                    cboStartTime.Properties.Items.Add(dt.ToString("HH:mm"));
+                    cboEndTime.Properties.Items.Add(dt.ToString("HH:mm"));
                 }
             }
             this.cboStartTime.Properties.EndUpdate();
