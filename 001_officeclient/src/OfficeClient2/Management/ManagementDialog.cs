@@ -430,7 +430,7 @@ namespace Office.Client2 {
 			dialog.Caption = Application.ProductName;
 			dialog.Image = SystemIcons.Question.ToBitmap();
 			dialog.Message = Strings.ask_delete_team;
-			dialog.Description = Strings.ask_delete_team_info;
+			dialog.Description = String.Format(Strings.ask_delete_team_info, teamsRow.Name);
 			dialog.Button1 = Strings.button_delete;
 			dialog.Button2 = Strings.button_dontdelete;
 			dialog.DefaultButton = TaskDialogButton.Button1;
