@@ -2405,7 +2405,7 @@ namespace Office.Client2 {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0} item(s) selected.
+        ///   Looks up a localized string similar to {2} item(s) selected.
         /// </summary>
         internal static string status_items_selected {
             get {
