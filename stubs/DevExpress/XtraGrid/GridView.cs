@@ -160,7 +160,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public string PreviewFieldName { get; set; } = "";
 		public int PreviewIndent { get; set; } = -1;
 		public int RowSeparatorHeight { get; set; }
-		public GridColumn FocusedColumn { get; set; }
+		GridColumn focusedColumn;
+		// The first visible column until another is focused.
+		public GridColumn FocusedColumn { get { if (focusedColumn != null) return focusedColumn; List<GridColumn> v = DisplayColumns(); return v.Count > 0 ? v[0] : null; } set { focusedColumn = value; } }
 		Form customizationForm;
 		// The column chooser window while it is open (from the column header menu), else null.
 		public Form CustomizationForm { get { return customizationForm != null && !customizationForm.IsDisposed ? customizationForm : null; } }
