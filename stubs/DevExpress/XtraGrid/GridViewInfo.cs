@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -330,7 +331,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 					{
 						Color cf = !sel && !ca.ForeColor.IsEmpty ? ca.ForeColor : fore;
 						HorzAlignment ha = ca.TextOptions.HAlignment;
-						if (ha == HorzAlignment.Default) ha = IsNumber(v) ? HorzAlignment.Far : HorzAlignment.Near;
+						// a look-up or image combo shows its item's text, aligned as text
+						if (ha == HorzAlignment.Default) ha = IsNumber(v) && !(c.ColumnEdit is RepositoryItemLookUpEditBase || c.ColumnEdit is RepositoryItemImageComboBox) ? HorzAlignment.Far : HorzAlignment.Near;
 						Font f = ca.Font ?? font;
 						TextRenderer.DrawText(g, view.GetRowCellDisplayText(handle, c), f, Rectangle.Inflate(cell, -3, 0), cf, Align(ha) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
 					}
