@@ -665,7 +665,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 				}
 				else if (hi.RowHandle == GridControl.AutoFilterRowHandle && hi.Column != null) EditAutoFilter(hi.Column);
 				else if (hi.HitTest == GridHitTest.RowGroupButton) SetRowExpanded(hi.RowHandle, !GetRowExpanded(hi.RowHandle));
-				else if (hi.InRow) FocusAndSelect(hi.RowHandle, Control.ModifierKeys);
+				else if (hi.InRow)
+				{
+					// a click on a button of a button editor cell raises the editor's ButtonClick
+					EditorButton button = new GridViewInfo(this).CellButtonAt(hi);
+					FocusAndSelect(hi.RowHandle, Control.ModifierKeys);
+					if (button != null && button.Enabled) ((RepositoryItemButtonEdit)hi.Column.ColumnEdit).RaiseButtonClick(this, new ButtonPressedEventArgs(button));
+				}
 			}
 			else if (e.Button == MouseButtons.Right && hi.InRow && !selected.Contains(hi.RowHandle)) FocusAndSelect(hi.RowHandle, Keys.None);
 			RaiseMouseDown(e);

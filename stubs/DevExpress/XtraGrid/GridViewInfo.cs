@@ -5,9 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Localization;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -179,6 +181,47 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 			return null;
 		}
 
+		// Visible buttons of a cell's button editor shown always, placed from the cell's right edge leftwards.
+		List<KeyValuePair<EditorButton, Rectangle>> CellButtons(GridColumn c, Rectangle cell)
+		{
+			List<KeyValuePair<EditorButton, Rectangle>> l = new List<KeyValuePair<EditorButton, Rectangle>>();
+			RepositoryItemButtonEdit be = c.ColumnEdit as RepositoryItemButtonEdit;
+			if (be == null || view.ShowButtonMode != ShowButtonModeEnum.ShowAlways) return l;
+			int right = cell.Right - 1;
+			for (int i = be.Buttons.Count - 1; i >= 0; i--)
+			{
+				EditorButton b = be.Buttons[i];
+				if (!b.Visible) continue;
+				int w = b.Width > 0 ? b.Width : b.Image != null ? b.Image.Width + 6 : Math.Max(18, TextRenderer.MeasureText(ButtonText(b), font, Size.Empty, TextFormatFlags.NoPadding).Width + 8);
+				right -= w;
+				l.Add(new KeyValuePair<EditorButton, Rectangle>(b, new Rectangle(right, cell.Top + 1, w, cell.Height - 2)));
+			}
+			return l;
+		}
+
+		// The editor button under the hit point of a data cell, or null.
+		internal EditorButton CellButtonAt(GridHitInfo hi)
+		{
+			if (hi.HitTest != GridHitTest.RowCell || !view.IsDataRow(hi.RowHandle)) return null;
+			Rectangle cb = colBounds[hi.Column];
+			foreach (var r in rows)
+				if (r.Key == hi.RowHandle)
+					foreach (var b in CellButtons(hi.Column, new Rectangle(cb.Left, r.Value.Top, cb.Width, rowH)))
+						if (b.Value.Contains(hi.HitPoint)) return b.Key;
+			return null;
+		}
+
+		// A glyph button shows its caption, the others their kind's sign.
+		static string ButtonText(EditorButton b)
+		{
+			switch (b.Kind)
+			{
+				case ButtonPredefines.Ellipsis: return "...";
+				case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "\u00D7";
+			}
+			return b.Caption;
+		}
+
 		Rectangle GroupButton(int handle, Rectangle row)
 		{
 			int level = view.GetRowLevel(handle);
@@ -334,7 +377,15 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 						// a look-up or image combo shows its item's text, aligned as text
 						if (ha == HorzAlignment.Default) ha = IsNumber(v) && !(c.ColumnEdit is RepositoryItemLookUpEditBase || c.ColumnEdit is RepositoryItemImageComboBox) ? HorzAlignment.Far : HorzAlignment.Near;
 						Font f = ca.Font ?? font;
-						TextRenderer.DrawText(g, view.GetRowCellDisplayText(handle, c), f, Rectangle.Inflate(cell, -3, 0), cf, Align(ha) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+						Rectangle tr = Rectangle.Inflate(cell, -3, 0);
+						foreach (var b in CellButtons(c, cell))
+						{
+							tr.Width = Math.Max(0, Math.Min(tr.Width, b.Value.Left - tr.Left));
+							ControlPaint.DrawButton(g, b.Value, b.Key.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+							if (b.Key.Image != null) g.DrawImage(b.Key.Image, b.Value.Left + (b.Value.Width - b.Key.Image.Width) / 2, b.Value.Top + (b.Value.Height - b.Key.Image.Height) / 2);
+							else TextRenderer.DrawText(g, ButtonText(b.Key), font, b.Value, b.Key.Enabled ? SystemColors.ControlText : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+						}
+						TextRenderer.DrawText(g, view.GetRowCellDisplayText(handle, c), f, tr, cf, Align(ha) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
 					}
 					if (view.OptionsView.ShowVertLines) g.DrawLine(line, cell.Right - 1, cell.Top, cell.Right - 1, cell.Bottom - 1);
 					if (isFocused && focused && c == view.FocusedColumn && view.FocusRectStyle == DrawFocusRectStyle.CellFocus) ControlPaint.DrawFocusRectangle(g, cell);
