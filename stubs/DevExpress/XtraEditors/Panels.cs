@@ -267,7 +267,7 @@ namespace DevExpress.XtraEditors
 		public int SplitterPosition
 		{
 			get { return horizontal ? panel1.Width : panel1.Height; }
-			set { if (horizontal) panel1.Width = value; else panel1.Height = value; }
+			set { if (horizontal) panel1.Width = value; else panel1.Height = value; LayPanels(); }
 		}
 
 		void ApplyOrientation()
@@ -277,6 +277,10 @@ namespace DevExpress.XtraEditors
 			splitter.Dock = horizontal ? DockStyle.Left : DockStyle.Top;
 			if (pos > 0) SplitterPosition = pos;
 		}
+
+		// Lays the panels across the container at once (also while its layout is suspended), so that the designer's
+		// anchored controls keep their distances.
+		void LayPanels() { LayoutEngine.Layout(this, new LayoutEventArgs(this, "Bounds")); }
 
 		internal void ApplyMinSize() { splitter.MinSize = panel1.MinSize; splitter.MinExtra = panel2.MinSize; }
 
