@@ -267,8 +267,8 @@ namespace DevExpress.XtraEditors
 				b.Click += delegate { OnEditorButtonClick(captured); };
 				buttonControls.Add(b);
 			}
-			// Docked in reverse order so that the first button sits nearest the text.
-			for (int i = buttonControls.Count - 1; i >= 0; i--) Controls.Add(buttonControls[i]);
+			// Docked in collection order, so the buttons stand in that order from the text out.
+			foreach (Button b in buttonControls) Controls.Add(b);
 			textBox.SendToBack();
 			textBox.BringToFront();
 			ResumeLayout(true);
