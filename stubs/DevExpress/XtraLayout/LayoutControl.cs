@@ -128,39 +128,47 @@ namespace DevExpress.XtraLayout
 			item.Placed = true;
 		}
 
-		// Positions controls and captions from the items: designer-placed controls stay where they are, others follow their item.
+		// Positions controls and captions from the items: the root takes the control's width (less a vertical scroll bar).
 		internal void UpdateLayout()
 		{
 			if (IsLoading || updateCount > 0 || root == null) return;
 			tabHeaders.Clear();
 			Point scroll = AutoScrollPosition;
+			int width = ClientSize.Width - (root.Size.Height > ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0);
 			SuspendLayout();
-			Arrange(root, new Point(scroll.X, scroll.Y), true);
+			Arrange(root, new Rectangle(0, scroll.Y, width > 0 ? width : root.Size.Width, root.Size.Height), true);
 			foreach (BaseLayoutItem h in HiddenItems) SetVisible(h, false);
 			ResumeLayout(false);
-			AutoScrollMinSize = root.Size;
+			AutoScrollMinSize = new Size(0, root.Size.Height);
 			Invalidate();
 			if (customizationForm != null) customizationForm.RefreshItems();
 		}
 
-		void Arrange(BaseLayoutItem item, Point origin, bool visible)
+		// Places an item in its rectangle; a group's items share the width of its inside as they share its designer width.
+		void Arrange(BaseLayoutItem item, Rectangle abs, bool visible)
 		{
-			Rectangle abs = new Rectangle(origin.X + item.Location.X, origin.Y + item.Location.Y, item.Size.Width, item.Size.Height);
 			item.AbsoluteBounds = abs;
 			LayoutControlGroup g = item as LayoutControlGroup;
 			TabbedControlGroup t = item as TabbedControlGroup;
 			LayoutControlItem ci = item as LayoutControlItem;
 			if (g != null)
 			{
-				Point o = item == root ? new Point(origin.X + root.Spacing.Left, origin.Y + root.Spacing.Top) : new Point(abs.X + g.ContentOffset.X, abs.Y + g.ContentOffset.Y);
-				if (g.TabbedOwner != null) o = abs.Location;
-				foreach (BaseLayoutItem i in g.Items) Arrange(i, o, visible && g.Expanded);
+				Point o = g.TabbedOwner != null ? Point.Empty : g.ContentOffset;
+				Rectangle inner = new Rectangle(abs.X + o.X, abs.Y + o.Y, abs.Width - (g.TabbedOwner != null ? 0 : g.Size.Width - g.ContentSize.Width), 0);
+				int w = g.TabbedOwner != null ? g.Size.Width : g.ContentSize.Width;
+				foreach (BaseLayoutItem i in g.Items) w = Math.Max(w, i.Location.X + i.Size.Width);
+				float k = w > 0 ? (float)inner.Width / w : 1;
+				foreach (BaseLayoutItem i in g.Items)
+				{
+					int left = (int)Math.Round(i.Location.X * k);
+					Arrange(i, new Rectangle(inner.X + left, inner.Y + i.Location.Y, (int)Math.Round((i.Location.X + i.Size.Width) * k) - left, i.Size.Height), visible && g.Expanded);
+				}
 			}
 			else if (t != null)
 			{
 				tabHeaders.Add(new KeyValuePair<TabbedControlGroup, Rectangle>(t, abs));
-				Point o = new Point(abs.X + t.PageOffset.X, abs.Y + t.PageOffset.Y);
-				for (int p = 0; p < t.TabPages.Count; p++) Arrange(t.TabPages[p], o, visible && p == t.SelectedTabPageIndex);
+				for (int p = 0; p < t.TabPages.Count; p++)
+					Arrange(t.TabPages[p], new Rectangle(abs.X + t.PageOffset.X, abs.Y + t.PageOffset.Y, abs.Width - t.Size.Width + t.TabPages[p].Size.Width, t.TabPages[p].Size.Height), visible && p == t.SelectedTabPageIndex);
 			}
 			else if (ci != null && ci.Control != null)
 			{
@@ -168,13 +176,10 @@ namespace DevExpress.XtraLayout
 				if (c.Parent != this) Controls.Add(c);
 				bool textShown = ci.TextVisible && !string.IsNullOrEmpty(ci.Text);
 				Size ts = TextSizeOf(ci);
-				if (ci.Placed)
-				{
-					Rectangle inner = new Rectangle(abs.X + ci.Padding.Left, abs.Y + ci.Padding.Top, abs.Width - ci.Padding.Left - ci.Padding.Right, abs.Height - ci.Padding.Top - ci.Padding.Bottom);
-					if (textShown && ci.TextLocation == Locations.Top) { int d = ts.Height + ci.TextToControlDistance; inner.Y += d; inner.Height -= d; }
-					else if (textShown) { int d = ts.Width + ci.TextToControlDistance; inner.X += d; inner.Width -= d; }
-					c.Bounds = new Rectangle(inner.X, inner.Y, Math.Max(1, inner.Width), Math.Max(1, inner.Height));
-				}
+				Rectangle inner = new Rectangle(abs.X + ci.Padding.Left, abs.Y + ci.Padding.Top, abs.Width - ci.Padding.Left - ci.Padding.Right, abs.Height - ci.Padding.Top - ci.Padding.Bottom);
+				if (textShown && ci.TextLocation == Locations.Top) { int d = ts.Height + ci.TextToControlDistance; inner.Y += d; inner.Height -= d; }
+				else if (textShown) { int d = ts.Width + ci.TextToControlDistance; inner.X += d; inner.Width -= d; }
+				c.Bounds = new Rectangle(inner.X, inner.Y, Math.Max(1, inner.Width), Math.Max(1, inner.Height));
 				SetCaption(ci, textShown, ts, visible);
 				c.Visible = visible;
 			}
@@ -285,6 +290,7 @@ namespace DevExpress.XtraLayout
 
 		protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); UpdateLayout(); }
 		protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); }
+		protected override void OnResize(EventArgs e) { UpdateLayout(); base.OnResize(e); }
 		#endregion
 
 		#region customization
@@ -308,6 +314,7 @@ namespace DevExpress.XtraLayout
 		}
 
 		public void HideCustomizationForm() { if (CustomizationForm != null) customizationForm.Close(); }
+
 		#endregion
 
 		#region save and restore

@@ -49,7 +49,7 @@ namespace DevExpress.XtraLayout
 		public LayoutControlGroup Parent { get; internal set; }
 		internal LayoutControl OwnerControl { get; set; }
 		public LayoutControl Owner { get { return OwnerControl; } }
-		// Set when the item was placed by code or a restored layout, so its control follows the computed rectangle.
+		// Set when the item was placed by code or a restored layout.
 		internal bool Placed { get; set; }
 
 		public virtual string Text { get { return text; } set { text = value ?? ""; OnChanged(); } }
