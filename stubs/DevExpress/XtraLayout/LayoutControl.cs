@@ -128,18 +128,19 @@ namespace DevExpress.XtraLayout
 			item.Placed = true;
 		}
 
-		// Positions controls and captions from the items: the root takes the control's width (less a vertical scroll bar).
+		// Positions controls and captions from the items: the root takes the control's width (less a vertical scroll bar) and the scroll area grows down with the items.
 		internal void UpdateLayout()
 		{
 			if (IsLoading || updateCount > 0 || root == null) return;
 			tabHeaders.Clear();
 			Point scroll = AutoScrollPosition;
-			int width = ClientSize.Width - (root.Size.Height > ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0);
+			int height = Math.Max(root.Size.Height, root.ContentOffset.Y + root.ContentBottom() + root.Spacing.Bottom);
+			int width = ClientSize.Width - (height > ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0);
 			SuspendLayout();
 			Arrange(root, new Rectangle(0, scroll.Y, width > 0 ? width : root.Size.Width, root.Size.Height), true);
 			foreach (BaseLayoutItem h in HiddenItems) SetVisible(h, false);
 			ResumeLayout(false);
-			AutoScrollMinSize = new Size(0, root.Size.Height);
+			AutoScrollMinSize = new Size(0, height);
 			Invalidate();
 			if (customizationForm != null) customizationForm.RefreshItems();
 		}
