@@ -27,10 +27,11 @@ namespace DevExpress.XtraLayout
 		public bool ShowSaveButton { get; set; } = true;
 	}
 
-	public partial class LayoutControl : ScrollableControl, ISupportInitialize, IStyleController
+	public partial class LayoutControl : ScrollableControl, ISupportInitialize, IStyleController, IMessageFilter
 	{
 		LayoutControlGroup root;
 		int initCount, updateCount;
+		BaseLayoutItem dragItem;
 		readonly List<KeyValuePair<TabbedControlGroup, Rectangle>> tabHeaders = new List<KeyValuePair<TabbedControlGroup, Rectangle>>();
 		CustomizationForm customizationForm;
 
@@ -303,7 +304,8 @@ namespace DevExpress.XtraLayout
 			if (CustomizationForm == null)
 			{
 				customizationForm = new CustomizationForm(this);
-				customizationForm.FormClosed += (s, e) => { customizationForm = null; if (HideCustomization != null) HideCustomization(this, EventArgs.Empty); };
+				customizationForm.FormClosed += (s, e) => { customizationForm = null; Application.RemoveMessageFilter(this); if (HideCustomization != null) HideCustomization(this, EventArgs.Empty); };
+				Application.AddMessageFilter(this);
 			}
 			customizationForm.RefreshItems();
 			if (!customizationForm.Visible)
@@ -316,6 +318,47 @@ namespace DevExpress.XtraLayout
 
 		public void HideCustomizationForm() { if (CustomizationForm != null) customizationForm.Close(); }
 
+		// While customizing, the mouse on an item works the layout, not the item's control: a right-click offers Hide Item, and an item dragged onto another takes its place.
+		bool IMessageFilter.PreFilterMessage(ref Message m)
+		{
+			const int WM_MOUSEMOVE = 0x200, WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202, WM_RBUTTONUP = 0x205, WM_MBUTTONDBLCLK = 0x209;
+			Control c = m.Msg >= WM_MOUSEMOVE && m.Msg <= WM_MBUTTONDBLCLK ? Control.FromChildHandle(m.HWnd) : null;
+			if (c == null || (c != this && !Contains(c))) return false;
+			BaseLayoutItem item = ItemAt(root, PointToClient(Cursor.Position));
+			if (m.Msg == WM_LBUTTONDOWN) dragItem = item;
+			if (m.Msg == WM_LBUTTONUP && dragItem != null && item != null && item != dragItem) Swap(dragItem, item);
+			if (m.Msg == WM_LBUTTONUP) dragItem = null;
+			if (m.Msg == WM_RBUTTONUP && item != null && AllowCustomizationMenu)
+			{
+				ContextMenuStrip menu = new ContextMenuStrip();
+				menu.Items.Add(DevExpress.XtraLayout.Localization.LayoutLocalizer.Active.GetLocalizedString(DevExpress.XtraLayout.Localization.LayoutStringId.TextHideItem), null, (s, e) => HiddenItems.Add(item)).Enabled = item.AllowHide;
+				menu.Show(Cursor.Position);
+			}
+			return item != null;
+		}
+
+		// The item (not a group) shown at a point.
+		static BaseLayoutItem ItemAt(BaseLayoutItem item, Point p)
+		{
+			LayoutControlGroup g = item as LayoutControlGroup;
+			TabbedControlGroup t = item as TabbedControlGroup;
+			if (g != null && g.Expanded) foreach (BaseLayoutItem i in g.Items) { BaseLayoutItem found = ItemAt(i, p); if (found != null) return found; }
+			if (t != null && t.SelectedTabPage != null) return ItemAt(t.SelectedTabPage, p);
+			return g == null && t == null && item.AbsoluteBounds.Contains(p) ? item : null;
+		}
+
+		// Two items trade places (and groups).
+		void Swap(BaseLayoutItem a, BaseLayoutItem b)
+		{
+			LayoutControlGroup pa = a.Parent, pb = b.Parent;
+			Rectangle ra = a.Bounds;
+			updateCount++;
+			a.Location = b.Location; a.Size = b.Size;
+			b.Location = ra.Location; b.Size = ra.Size;
+			if (pa != pb) { pb.Items.Add(a); pa.Items.Add(b); }
+			updateCount--;
+			UpdateLayout();
+		}
 		#endregion
 
 		#region save and restore

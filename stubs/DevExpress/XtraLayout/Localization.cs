@@ -19,6 +19,7 @@ namespace DevExpress.XtraLayout.Localization
 			{
 				case LayoutStringId.TextCustomForm: return "Customization";
 				case LayoutStringId.TextHiddenItems: return "Hidden Items";
+				case LayoutStringId.TextHideItem: return "Hide Item";
 			}
 			return base.GetLocalizedString(id);
 		}
