@@ -1,6 +1,7 @@
 // Stand-in for DevExpress DevExpress.XtraScheduler: DateNavigator, a month calendar that moves a SchedulerControl to the picked date.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 
@@ -14,6 +15,8 @@ namespace DevExpress.XtraScheduler
 		public DateNavigator()
 		{
 			MaxSelectionCount = 42;
+			// Mono's month calendar draws no day names or numbers at the default 8.25 pt font; it does at 8 pt
+			Font = new Font(Font.FontFamily, 8f);
 			DateSelected += delegate { OnPicked(); };
 			DateChanged += delegate { OnPicked(); };
 		}
