@@ -35,8 +35,10 @@ namespace DevExpress.XtraScheduler
 
 		public Guid Id { get; set; }
 		public RecurrenceType Type { get; set; }
-		public DateTime Start { get; set; }
-		public DateTime End { get; set; }
+		// End is never before Start, whatever the range (the recurrence dialog compares them)
+		public DateTime Start { get { return start; } set { start = value; if (end < value) end = value; } }
+		public DateTime End { get { return end; } set { end = value < start ? start : value; } }
+		DateTime start, end;
 		public RecurrenceRange Range { get; set; }
 		public int OccurrenceCount { get; set; }
 		public int Periodicity { get; set; }
