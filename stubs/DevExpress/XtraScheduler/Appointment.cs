@@ -117,7 +117,10 @@ namespace DevExpress.XtraScheduler
 
 		public Appointment Appointment { get { return appointment; } }
 		public TimeSpan TimeBeforeStart { get; set; }
-		public DateTime AlertTime { get { return appointment.Start - TimeBeforeStart; } }
+		public DateTime AlertTime { get { return snoozedAlertTime ?? appointment.Start - TimeBeforeStart; } }
+
+		// the later time a snooze set (kept as the AlertTime of the reminders XML)
+		internal DateTime? snoozedAlertTime;
 
 		// The reminders XML as the Activities table keeps it.
 		internal static string ToXml(ReminderCollection reminders)
@@ -139,7 +142,12 @@ namespace DevExpress.XtraScheduler
 			foreach (XmlNode node in doc.DocumentElement.ChildNodes)
 			{
 				XmlAttribute a = node.Attributes == null ? null : node.Attributes["TimeBeforeStart"];
-				reminders.list.Add(new Reminder(reminders.owner, a == null ? TimeSpan.FromMinutes(15) : TimeSpan.Parse(a.Value, CultureInfo.InvariantCulture)));
+				Reminder r = new Reminder(reminders.owner, a == null ? TimeSpan.FromMinutes(15) : TimeSpan.Parse(a.Value, CultureInfo.InvariantCulture));
+				XmlAttribute t = node.Attributes == null ? null : node.Attributes["AlertTime"];
+				DateTime alertTime;
+				if (t != null && DateTime.TryParseExact(t.Value, "M/d/yyyy H:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out alertTime) && alertTime > r.AlertTime)
+					r.snoozedAlertTime = alertTime;
+				reminders.list.Add(r);
 			}
 		}
 	}

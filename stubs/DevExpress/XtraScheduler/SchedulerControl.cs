@@ -301,16 +301,20 @@ namespace DevExpress.XtraScheduler
 
 		internal void Snooze(Reminder r, TimeSpan time)
 		{
-			snoozed[ReminderKey(r)] = DateTime.Now + time;
+			DateTime alertTime = DateTime.Now + time;
+			// a stored appointment keeps the new alert time in its reminder, saved as Dismiss saves its removal
+			if (storage != null && r.Appointment.Type != AppointmentType.Occurrence && storage.ChangeAppointment(r.Appointment, delegate(Appointment a) { r.snoozedAlertTime = alertTime; }))
+				return;
+			snoozed[ReminderKey(r)] = alertTime;
 			alerted.Remove(ReminderKey(r));
 		}
 
 		bool inReminders;
 
-		// Raises RemindersFormShowing for the reminders that are due (each once, or again after a snooze).
+		// Raises RemindersFormShowing for the reminders that are due (each once, or again after a snooze), whether the control is shown or not.
 		void CheckReminders()
 		{
-			if (inReminders || storage == null || !storage.EnableReminders || !Visible) return;
+			if (inReminders || storage == null || !storage.EnableReminders) return;
 			DateTime now = DateTime.Now;
 			ReminderAlertNotificationCollection due = new ReminderAlertNotificationCollection();
 			// stored appointments whatever their date (overdue reminders too), calculated occurrences near now
