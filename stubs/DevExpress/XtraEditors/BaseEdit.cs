@@ -276,7 +276,7 @@ namespace DevExpress.XtraEditors
 
 		protected virtual System.Collections.Generic.IEnumerable<EditorButton> ShownButtons() { return Properties.Buttons; }
 
-		static string ButtonText(EditorButton eb)
+		internal static string ButtonText(EditorButton eb)
 		{
 			switch (eb.Kind)
 			{

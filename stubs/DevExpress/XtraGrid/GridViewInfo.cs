@@ -192,7 +192,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 			{
 				EditorButton b = be.Buttons[i];
 				if (!b.Visible) continue;
-				int w = b.Width > 0 ? b.Width : b.Image != null ? b.Image.Width + 6 : Math.Max(18, TextRenderer.MeasureText(ButtonText(b), font, Size.Empty, TextFormatFlags.NoPadding).Width + 8);
+				int w = b.Width > 0 ? b.Width : b.Image != null ? b.Image.Width + 6 : Math.Max(18, TextRenderer.MeasureText(DevExpress.XtraEditors.ButtonEdit.ButtonText(b), font, Size.Empty, TextFormatFlags.NoPadding).Width + 8);
 				right -= w;
 				l.Add(new KeyValuePair<EditorButton, Rectangle>(b, new Rectangle(right, cell.Top + 1, w, cell.Height - 2)));
 			}
@@ -209,17 +209,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 					foreach (var b in CellButtons(hi.Column, new Rectangle(cb.Left, r.Value.Top, cb.Width, rowH)))
 						if (b.Value.Contains(hi.HitPoint)) return b.Key;
 			return null;
-		}
-
-		// A glyph button shows its caption, the others their kind's sign.
-		static string ButtonText(EditorButton b)
-		{
-			switch (b.Kind)
-			{
-				case ButtonPredefines.Ellipsis: return "...";
-				case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "\u00D7";
-			}
-			return b.Caption;
 		}
 
 		Rectangle GroupButton(int handle, Rectangle row)
@@ -383,7 +372,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 							tr.Width = Math.Max(0, Math.Min(tr.Width, b.Value.Left - tr.Left));
 							ControlPaint.DrawButton(g, b.Value, b.Key.Enabled ? ButtonState.Normal : ButtonState.Inactive);
 							if (b.Key.Image != null) g.DrawImage(b.Key.Image, b.Value.Left + (b.Value.Width - b.Key.Image.Width) / 2, b.Value.Top + (b.Value.Height - b.Key.Image.Height) / 2);
-							else TextRenderer.DrawText(g, ButtonText(b.Key), font, b.Value, b.Key.Enabled ? SystemColors.ControlText : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+							else TextRenderer.DrawText(g, DevExpress.XtraEditors.ButtonEdit.ButtonText(b.Key), font, b.Value, b.Key.Enabled ? SystemColors.ControlText : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
 						}
 						TextRenderer.DrawText(g, view.GetRowCellDisplayText(handle, c), f, tr, cf, Align(ha) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
 					}
