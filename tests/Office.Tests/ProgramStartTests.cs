@@ -6,8 +6,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -377,26 +375,10 @@ namespace Office.Tests
 			string dir = Path.GetDirectoryName(typeof(ShellSession).Assembly.Location);
 			AccessDatabase service = AccessDatabase.CreateServerInstance(dir);
 			bool made = !service.ExistActive();
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "RemoteServer.exe") + "\" " + port);
-			start.UseShellExecute = false;
-			start.RedirectStandardInput = true;
-			start.RedirectStandardOutput = true;
-			System.Diagnostics.Process host = System.Diagnostics.Process.Start(start);
+			int port = RemoteServerTests.FreePort();
+			System.Diagnostics.Process host = await RemoteServerTests.StartHost(dir, port);
 			try
 			{
-				Task<bool> listening = Task.Run(() =>
-				{
-					string line;
-					while ((line = host.StandardOutput.ReadLine()) != null)
-						if (line.Contains("listening")) return true;
-					return false;
-				});
-				Assert.True(await Task.WhenAny(listening, Task.Delay(30000)) == listening && await listening, "the host did not start");
-
 				using (ShellModal modal = new ShellModal())
 				{
 					using (SelectDatabaseDialog dialog = new SelectDatabaseDialog())

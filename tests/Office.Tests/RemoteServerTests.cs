@@ -20,13 +20,38 @@ namespace Office.Tests
 	[Collection("Database")]
 	public class RemoteServerTests
 	{
-		private static int FreePort()
+		internal static int FreePort()
 		{
 			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
 			listener.Start();
 			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
 			listener.Stop();
 			return port;
+		}
+
+		/// <summary>
+		/// Starts the service host of the build folder on the port and waits until it listens.
+		/// </summary>
+		internal static async Task<Process> StartHost(string dir, int port)
+		{
+			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "RemoteServer.exe") + "\" " + port);
+			start.UseShellExecute = false;
+			start.RedirectStandardInput = true;
+			start.RedirectStandardOutput = true;
+			Process host = Process.Start(start);
+			Task<bool> listening = Task.Run(() =>
+			{
+				string line;
+				while ((line = host.StandardOutput.ReadLine()) != null)
+				{
+					if (line.Contains("listening")) return true;
+				}
+				return false;
+			});
+			if (await Task.WhenAny(listening, Task.Delay(30000)) == listening && await listening) return host;
+			host.Kill();
+			Assert.Fail("the host did not start");
+			return null;
 		}
 
 		[Fact]
@@ -36,26 +61,11 @@ namespace Office.Tests
 			AccessDatabase database = AccessDatabase.CreateServerInstance(dir);
 			bool made = !database.ExistActive();
 			int port = FreePort();
-			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "RemoteServer.exe") + "\" " + port);
-			start.UseShellExecute = false;
-			start.RedirectStandardInput = true;
-			start.RedirectStandardOutput = true;
-			Process host = Process.Start(start);
+			Process host = await StartHost(dir, port);
 			TcpClientChannel channel = new TcpClientChannel("RemoteServerTests", null);
 			ChannelServices.RegisterChannel(channel, false);
 			try
 			{
-				Task<bool> listening = Task.Run(() =>
-				{
-					string line;
-					while ((line = host.StandardOutput.ReadLine()) != null)
-					{
-						if (line.Contains("listening")) return true;
-					}
-					return false;
-				});
-				Assert.True(await Task.WhenAny(listening, Task.Delay(30000)) == listening && await listening, "the host did not start");
-
 				string url = "tcp://127.0.0.1:" + port + "/Office.";
 				BusinessManager manager = (BusinessManager)Activator.GetObject(typeof(BusinessManager), url + "BusinessManager");
 				Assert.Equal(0, manager.GetBusinessVersion().CompareTo(new Version(2, 4, 0, 0)));
