@@ -61,8 +61,8 @@ namespace DevExpress.XtraBars
 				FillCombo(combo);
 				combo.DropDown += delegate { FillCombo(combo); };
 				combo.SelectedIndexChanged += delegate { if (!syncing && combo.SelectedItem != null) EditValue = combo.SelectedItem; };
-				combo.Leave += delegate { if (!syncing && combo.SelectedIndex < 0 && Edit is RepositoryItemComboBox) EditValue = combo.Text; };
-				combo.KeyDown += delegate(object s, KeyEventArgs e) { if (e.KeyCode == Keys.Enter && combo.SelectedIndex < 0) EditValue = combo.Text; };
+				combo.Leave += delegate { if (!syncing && combo.SelectedIndex < 0 && combo.DropDownStyle != ComboBoxStyle.DropDownList && Edit is RepositoryItemComboBox) EditValue = combo.Text; };
+				combo.KeyDown += delegate(object s, KeyEventArgs e) { if (e.KeyCode == Keys.Enter && combo.SelectedIndex < 0 && combo.DropDownStyle != ComboBoxStyle.DropDownList) EditValue = combo.Text; };
 				return combo;
 			}
 			ToolStripTextBox text = new ToolStripTextBox();
@@ -76,11 +76,18 @@ namespace DevExpress.XtraBars
 			syncing = true;
 			try
 			{
-				combo.Items.Clear();
+				ArrayList items = new ArrayList();
 				if (Edit is RepositoryItemFontEdit)
-					foreach (FontFamily family in FontFamily.Families) combo.Items.Add(family.Name);
+					foreach (FontFamily family in FontFamily.Families) items.Add(family.Name);
 				else if (Edit is RepositoryItemComboBox)
-					foreach (object o in (IEnumerable)((RepositoryItemComboBox)Edit).Items) combo.Items.Add(o);
+					foreach (object o in (IEnumerable)((RepositoryItemComboBox)Edit).Items) items.Add(o);
+				bool same = items.Count == combo.Items.Count;
+				for (int i = 0; same && i < items.Count; i++) same = Equals(items[i], combo.Items[i]);
+				if (!same)
+				{
+					combo.Items.Clear();
+					combo.Items.AddRange(items.ToArray());
+				}
 				SelectValue(combo);
 			}
 			finally { syncing = was; }
@@ -109,7 +116,7 @@ namespace DevExpress.XtraBars
 					ToolStripComboBox combo = (ToolStripComboBox)ti;
 					combo.Width = w;
 					combo.ToolTipText = caption;
-					SelectValue(combo);
+					FillCombo(combo);
 				}
 				else if (ti is ToolStripTextBox)
 				{
