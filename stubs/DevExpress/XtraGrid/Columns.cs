@@ -56,6 +56,8 @@ namespace DevExpress.XtraGrid.Columns
 		public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(false); } }
 		public int Width { get { return width; } set { width = Math.Max(1, value); Changed(false); } }
 		internal int VisibleWidth { get; set; }
+		// Sizes the column to its header text and its cells' display texts.
+		public void BestFit() { if (OwnerView != null) OwnerView.ResizeColumn(this, OwnerView.ViewInfo.CalcColumnBestWidth(this)); }
 
 		// Type of the bound field, or of the unbound values.
 		public Type ColumnType

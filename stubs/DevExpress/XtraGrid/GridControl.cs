@@ -152,7 +152,7 @@ namespace DevExpress.XtraGrid
 		protected override void OnResize(EventArgs e) { base.OnResize(e); if (mainView != null) mainView.OnControlResize(); }
 		protected override void OnMouseDown(MouseEventArgs e) { Focus(); if (mainView != null) mainView.OnControlMouseDown(e); base.OnMouseDown(e); }
 		protected override void OnMouseUp(MouseEventArgs e) { if (mainView != null) mainView.OnControlMouseUp(e); base.OnMouseUp(e); }
-		protected override void OnMouseMove(MouseEventArgs e) { if (mainView != null) mainView.RaiseMouseMove(e); base.OnMouseMove(e); }
+		protected override void OnMouseMove(MouseEventArgs e) { if (mainView != null) mainView.OnControlMouseMove(e); base.OnMouseMove(e); }
 		protected override void OnMouseDoubleClick(MouseEventArgs e) { if (mainView != null) mainView.OnControlDoubleClick(e); base.OnMouseDoubleClick(e); }
 		protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (!e.Handled && mainView != null) mainView.OnControlKeyDown(e); }
 		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }

@@ -60,6 +60,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		protected internal abstract void Draw(Graphics g, Rectangle bounds);
 		protected internal virtual void OnControlMouseDown(MouseEventArgs e) { }
 		protected internal virtual void OnControlMouseUp(MouseEventArgs e) { }
+		protected internal virtual void OnControlMouseMove(MouseEventArgs e) { RaiseMouseMove(e); }
 		protected internal virtual void OnControlDoubleClick(MouseEventArgs e) { }
 		protected internal virtual void OnControlKeyDown(KeyEventArgs e) { }
 		protected internal virtual void OnControlResize() { }
@@ -646,6 +647,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
 
 		TextBox filterEditor;
+		GridColumn sizingColumn;
+		int sizingOffset;
 
 		protected internal override void OnControlMouseDown(MouseEventArgs e)
 		{
@@ -654,7 +657,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (hi.Column != null && hi.InRowCell) FocusedColumn = hi.Column;
 			if (e.Button == MouseButtons.Left)
 			{
-				if (hi.HitTest == GridHitTest.Column && hi.Column != null && OptionsCustomization.AllowSort && hi.Column.OptionsColumn.AllowSort)
+				sizingColumn = new GridViewInfo(this).SizingColumnAt(e.Location);
+				if (sizingColumn != null) sizingOffset = e.X - sizingColumn.VisibleWidth;
+				else if (hi.HitTest == GridHitTest.Column && hi.Column != null && OptionsCustomization.AllowSort && hi.Column.OptionsColumn.AllowSort)
 				{
 					ColumnSortOrder next = hi.Column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
 					BeginUpdate();
@@ -677,8 +682,45 @@ namespace DevExpress.XtraGrid.Views.Grid
 			RaiseMouseDown(e);
 		}
 
+		// Dragging a header's right border sizes its column; the cursor shows where a drag sizes one.
+		protected internal override void OnControlMouseMove(MouseEventArgs e)
+		{
+			if (sizingColumn != null && e.Button == MouseButtons.Left) ResizeColumn(sizingColumn, e.X - sizingOffset);
+			else if (GridControl != null) { EnsureData(); GridControl.Cursor = new GridViewInfo(this).SizingColumnAt(e.Location) != null ? Cursors.SizeWE : Cursors.Default; }
+			base.OnControlMouseMove(e);
+		}
+
+		// A column's new width; in ColumnAutoWidth views the columns right of it (or, for the last one, the others) share the rest of the view's width.
+		internal void ResizeColumn(GridColumn column, int width)
+		{
+			width = Math.Max(10, width);
+			BeginUpdate();
+			if (OptionsView.ColumnAutoWidth)
+			{
+				List<GridColumn> shown = DisplayColumns();
+				int i = shown.IndexOf(column), rest = 0;
+				List<GridColumn> others = shown.FindAll(c => shown.IndexOf(c) > i && !c.OptionsColumn.FixedWidth);
+				if (others.Count == 0) others = shown.FindAll(c => c != column && !c.OptionsColumn.FixedWidth);
+				foreach (GridColumn c in others) rest += c.VisibleWidth;
+				int room = Math.Max(others.Count * 10, rest + column.VisibleWidth - width);
+				foreach (GridColumn c in shown) if (c != column) c.Width = others.Contains(c) ? Math.Max(10, c.VisibleWidth * room / Math.Max(1, rest)) : c.VisibleWidth;
+			}
+			column.Width = width;
+			EndUpdate();
+		}
+
+		// Sizes every shown column to its header and cell texts.
+		public void BestFitColumns()
+		{
+			GridViewInfo info = ViewInfo;
+			BeginUpdate();
+			foreach (GridColumn c in DisplayColumns()) c.Width = info.CalcColumnBestWidth(c);
+			EndUpdate();
+		}
+
 		protected internal override void OnControlMouseUp(MouseEventArgs e)
 		{
+			sizingColumn = null;
 			RaiseMouseUp(e);
 			if (e.Button != MouseButtons.Right) return;
 			GridHitInfo hi = CalcHitInfo(e.Location);
@@ -688,7 +730,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (args.Allow && type == GridMenuType.Column && OptionsMenu.EnableColumnMenu && hi.Column != null) ShowColumnMenu(hi.Column, e.Location);
 		}
 
-		// Column header menu: sort, group and ungroup, with the localizer's captions.
+		// Column header menu: sort, group and ungroup, column chooser and best fit, with the localizer's captions.
 		void ShowColumnMenu(GridColumn column, Point location)
 		{
 			XtraLocalizerText t = id => GridLocalizer.Active.GetLocalizedString(id);
@@ -711,6 +753,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (autoFilterTexts.Count > 0 || filterExpression != null) menu.Items.Add(t(GridStringId.MenuColumnClearFilter), null, (s, a) => ClearColumnsFilter());
 			menu.Items.Add(new ToolStripSeparator());
 			menu.Items.Add(t(GridStringId.MenuColumnColumnCustomization), null, (s, a) => ColumnsCustomization());
+			menu.Items.Add(t(GridStringId.MenuColumnBestFit), null, (s, a) => column.BestFit());
+			menu.Items.Add(t(GridStringId.MenuColumnBestFitAllColumns), null, (s, a) => BestFitColumns());
 			menu.Closed += (s, a) => GridControl.BeginInvoke(new MethodInvoker(menu.Dispose));
 			menu.Show(GridControl, location);
 		}

@@ -175,6 +175,23 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 			return hi;
 		}
 
+		// The column whose header's right border is within a few pixels of pt, or null.
+		internal GridColumn SizingColumnAt(Point pt)
+		{
+			if (!ViewRects.ColumnPanel.Contains(pt)) return null;
+			foreach (GridColumn c in columns) if (Math.Abs(pt.X - colBounds[c].Right) <= 3) return c;
+			return null;
+		}
+
+		// Width that shows the column's header text and every cell's display text whole.
+		internal int CalcColumnBestWidth(GridColumn c)
+		{
+			int w = TextRenderer.MeasureText(c.Caption, font).Width + (c.SortOrder != ColumnSortOrder.None ? 18 : 8);
+			for (int h = 0; h < view.DataRowCount; h++)
+				w = Math.Max(w, TextRenderer.MeasureText(view.GetRowCellDisplayText(h, c), c.AppearanceCell.Font ?? font, Size.Empty, TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix).Width + 6);
+			return w;
+		}
+
 		GridColumn ColumnAt(int x)
 		{
 			foreach (GridColumn c in columns) { Rectangle r = colBounds[c]; if (x >= r.Left && x < r.Right) return c; }

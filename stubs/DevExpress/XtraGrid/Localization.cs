@@ -34,6 +34,8 @@ namespace DevExpress.XtraGrid.Localization
 				case GridStringId.MenuGroupPanelClearGrouping: return "Clear Grouping";
 				case GridStringId.MenuColumnClearFilter: return "Clear Filter";
 				case GridStringId.MenuColumnColumnCustomization: return "Column Chooser";
+				case GridStringId.MenuColumnBestFit: return "Best Fit";
+				case GridStringId.MenuColumnBestFitAllColumns: return "Best Fit (all columns)";
 				case GridStringId.CustomizationCaption: return "Customization";
 				case GridStringId.CustomizationFormColumnHint: return "Check the columns to show";
 			}
