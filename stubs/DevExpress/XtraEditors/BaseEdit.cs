@@ -114,7 +114,8 @@ namespace DevExpress.XtraEditors
 			textBox.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
 			textBox.MouseDown += delegate (object s, MouseEventArgs e) { OnMouseDown(e); };
 			textBox.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
-			textBox.Leave += delegate { OnTextLeave(); };
+			// without the focus the text shows from its start
+			textBox.Leave += delegate { OnTextLeave(); textBox.SelectionStart = 0; };
 			textBox.Enter += delegate { UpdateDisplay(); };
 			Controls.Add(textBox);
 			Size = new Size(100, 20);
@@ -184,7 +185,7 @@ namespace DevExpress.XtraEditors
 			if (textBox.Focused && EditValue is string) s = (string)EditValue;
 			if (textBox.Text == s) return;
 			settingDisplay = true;
-			try { textBox.Text = s; textBox.SelectionStart = s.Length; }
+			try { textBox.Text = s; textBox.SelectionStart = textBox.Focused ? s.Length : 0; }
 			finally { settingDisplay = false; }
 		}
 

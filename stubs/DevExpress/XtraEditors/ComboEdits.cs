@@ -83,6 +83,17 @@ namespace DevExpress.XtraEditors
 
 		protected override string EditText { get { int i = SelectedIndex; return i >= 0 ? ItemText(PopupItems[i]) : base.EditText; } }
 
+		// Width of the widest item's text.
+		int ItemsWidth()
+		{
+			int w = 0;
+			foreach (object item in PopupItems) w = Math.Max(w, TextRenderer.MeasureText(ItemText(item), Font).Width);
+			return w;
+		}
+
+		// Width that shows the widest item whole beside the buttons.
+		internal int BestWidth { get { return ItemsWidth() + Width - textBox.Width; } }
+
 		ListBox list;
 		protected override Control CreatePopupControl()
 		{
@@ -92,7 +103,7 @@ namespace DevExpress.XtraEditors
 			foreach (object item in PopupItems) list.Items.Add(ItemText(item));
 			list.SelectedIndex = SelectedIndex;
 			int rows = Math.Max(1, Math.Min(PopupItems.Count, Properties.DropDownRows));
-			list.Size = new Size(Width, rows * Math.Max(list.ItemHeight, list.Font.Height + 2) + 6);
+			list.Size = new Size(Math.Max(Width, ItemsWidth() + (PopupItems.Count > rows ? SystemInformation.VerticalScrollBarWidth : 0)), rows * Math.Max(list.ItemHeight, list.Font.Height + 2) + 6);
 			list.MouseClick += delegate { if (list.SelectedIndex >= 0) ClosePopup(); };
 			list.KeyDown += delegate (object s, KeyEventArgs e)
 			{

@@ -160,10 +160,21 @@ namespace DevExpress.XtraLayout
 				int w = g.TabbedOwner != null ? g.Size.Width : g.ContentSize.Width;
 				foreach (BaseLayoutItem i in g.Items) w = Math.Max(w, i.Location.X + i.Size.Width);
 				float k = w > 0 ? (float)inner.Width / w : 1;
+				// An item of fixed width whose combo needs more room (a time editor) gets that room; the other items share what is left.
+				float fx = 0, fw = 0, need = 0;
 				foreach (BaseLayoutItem i in g.Items)
 				{
-					int left = (int)Math.Round(i.Location.X * k);
-					Arrange(i, new Rectangle(inner.X + left, inner.Y + i.Location.Y, (int)Math.Round((i.Location.X + i.Size.Width) * k) - left, i.Size.Height), visible && g.Expanded);
+					LayoutControlItem f = i as LayoutControlItem;
+					ComboBoxEdit combo = f != null && f.SizeConstraintsType == SizeConstraintsType.Custom && f.MinSize.Width == f.MaxSize.Width ? f.Control as ComboBoxEdit : null;
+					int best = combo == null ? 0 : combo.BestWidth + f.Padding.Left + f.Padding.Right;
+					if (best > Math.Max(need, i.Size.Width * k)) { fx = i.Location.X; fw = i.Size.Width; need = best; }
+				}
+				if (need > 0 && w > fw && inner.Width > need) k = (inner.Width - need) / (w - fw); else fw = need = 0;
+				Func<int, int> xOf = delegate(int x) { return (int)Math.Round(x * k + Math.Min(Math.Max(x - fx, 0), fw) * (fw > 0 ? need / fw - k : 0)); };
+				foreach (BaseLayoutItem i in g.Items)
+				{
+					int left = xOf(i.Location.X);
+					Arrange(i, new Rectangle(inner.X + left, inner.Y + i.Location.Y, xOf(i.Location.X + i.Size.Width) - left, i.Size.Height), visible && g.Expanded);
 				}
 			}
 			else if (t != null)
