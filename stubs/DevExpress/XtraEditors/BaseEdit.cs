@@ -260,6 +260,18 @@ namespace DevExpress.XtraEditors
 				b.Padding = Padding.Empty;
 				int w = eb.Width > 0 ? eb.Width : eb.Image != null ? eb.Image.Width + 6 : Math.Max(18, TextRenderer.MeasureText(b.Text, b.Font).Width + 8);
 				b.Width = w;
+				if (eb.Kind != ButtonPredefines.Glyph && b.Text.Length > 0 && w < TextRenderer.MeasureText(b.Text, b.Font).Width + 8)
+				{
+					// a sign too wide for its small button is drawn scaled to the button
+					string sign = b.Text;
+					b.Text = "";
+					b.Paint += delegate (object s, PaintEventArgs e)
+					{
+						Rectangle r = Rectangle.Inflate(b.ClientRectangle, -2, -2);
+						using (Font f = new Font(b.Font.FontFamily, Math.Max(1, Math.Min(r.Width, r.Height)), GraphicsUnit.Pixel))
+							TextRenderer.DrawText(e.Graphics, sign, f, b.ClientRectangle, b.Enabled ? b.ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+					};
+				}
 				b.Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right;
 				string tip = eb.SuperTip != null ? eb.SuperTip.GetText() : eb.ToolTip;
 				if (!string.IsNullOrEmpty(tip)) ToolTipController.DefaultController.SetToolTip(b, tip);
