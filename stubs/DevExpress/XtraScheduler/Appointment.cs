@@ -80,6 +80,26 @@ namespace DevExpress.XtraScheduler
 			return occ;
 		}
 
+		// The start of the occurrence after this one in its pattern; null after the last.
+		internal DateTime? NextOccurrenceStart()
+		{
+			foreach (KeyValuePair<int, DateTime> occ in RecurrencePattern.RecurrenceInfo.GetOccurrenceDates(DateTime.MaxValue.AddYears(-1)))
+				if (occ.Key > RecurrenceIndex) return occ.Value + RecurrencePattern.Start.TimeOfDay;
+			return null;
+		}
+
+		// An occurrence's reminders alert at their pattern's alert time when a snooze moved it later, and not at all once a dismiss moved it to the next occurrence's.
+		internal void FollowPatternReminders()
+		{
+			DateTime? next = NextOccurrenceStart();
+			for (int i = Reminders.Count - 1; i >= 0; i--)
+			{
+				DateTime alertTime = RecurrencePattern.Reminders[i].AlertTime;
+				if (next.HasValue && alertTime >= next.Value - Reminders[i].TimeBeforeStart) Reminders.list.RemoveAt(i);
+				else if (alertTime > Reminders[i].AlertTime) Reminders[i].snoozedAlertTime = alertTime;
+			}
+		}
+
 		internal void CopyPropertiesFrom(Appointment a)
 		{
 			Subject = a.Subject; Description = a.Description; Location = a.Location; AllDay = a.AllDay;

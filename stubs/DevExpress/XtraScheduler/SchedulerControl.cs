@@ -302,11 +302,17 @@ namespace DevExpress.XtraScheduler
 		internal void Snooze(Reminder r, TimeSpan time)
 		{
 			DateTime alertTime = DateTime.Now + time;
-			// a stored appointment keeps the new alert time in its reminder, saved as Dismiss saves its removal
-			if (storage != null && r.Appointment.Type != AppointmentType.Occurrence && storage.ChangeAppointment(r.Appointment, delegate(Appointment a) { r.snoozedAlertTime = alertTime; }))
-				return;
+			if (storage != null && SetAlertTime(r, alertTime)) return;
 			snoozed[ReminderKey(r)] = alertTime;
 			alerted.Remove(ReminderKey(r));
+		}
+
+		// A stored appointment keeps a new alert time in its reminder (an occurrence in its pattern's), saved as Dismiss saves its removal.
+		internal bool SetAlertTime(Reminder r, DateTime alertTime)
+		{
+			Appointment apt = r.Appointment.Type == AppointmentType.Occurrence ? r.Appointment.RecurrencePattern : r.Appointment;
+			Reminder target = apt.Reminders[r.Appointment.Reminders.list.IndexOf(r)];
+			return storage.ChangeAppointment(apt, delegate(Appointment a) { target.snoozedAlertTime = alertTime; });
 		}
 
 		bool inReminders;
@@ -322,7 +328,7 @@ namespace DevExpress.XtraScheduler
 			foreach (Appointment apt in storage.Appointments.Items)
 				if (apt.Type == AppointmentType.Normal || apt.Type == AppointmentType.ChangedOccurrence) candidates.Add(apt);
 			foreach (Appointment apt in storage.GetAppointments(now.AddDays(-1), now.AddDays(15)))
-				if (apt.Type == AppointmentType.Occurrence) candidates.Add(apt);
+				if (apt.Type == AppointmentType.Occurrence) { apt.FollowPatternReminders(); candidates.Add(apt); }
 			foreach (Appointment apt in candidates)
 				foreach (Reminder r in apt.Reminders)
 				{

@@ -141,9 +141,14 @@ namespace DevExpress.XtraScheduler.Forms
 
 		void Dismiss(ListViewItem item)
 		{
-			Appointment apt = ((ReminderAlertNotification)item.Tag).ActualAppointment;
-			if (control.Storage != null && apt.Type != AppointmentType.Occurrence)
-				control.Storage.ChangeAppointment(apt, delegate(Appointment a) { a.Reminders.list.Clear(); });
+			Reminder r = ((ReminderAlertNotification)item.Tag).Reminder;
+			Appointment apt = r.Appointment;
+			// an occurrence's reminder moves on to the next occurrence in its pattern; after the last it goes as a single appointment's
+			DateTime? next = apt.Type == AppointmentType.Occurrence ? apt.NextOccurrenceStart() : null;
+			if (control.Storage != null && next.HasValue)
+				control.SetAlertTime(r, next.Value - r.TimeBeforeStart);
+			else if (control.Storage != null)
+				control.Storage.ChangeAppointment(apt.Type == AppointmentType.Occurrence ? apt.RecurrencePattern : apt, delegate(Appointment a) { a.Reminders.list.Clear(); });
 			list.Items.Remove(item);
 		}
 
