@@ -106,7 +106,7 @@ namespace DevExpress.XtraEditors
 			SetStyle(ControlStyles.Selectable, false);
 			textBox = new TextBox();
 			textBox.Dock = DockStyle.Fill;
-			textBox.TextChanged += delegate { if (!settingDisplay) OnUserTextChanged(textBox.Text); };
+			textBox.TextChanged += delegate { if (!settingDisplay) { typing = true; try { OnUserTextChanged(textBox.Text); } finally { typing = false; } } };
 			textBox.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
 			textBox.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
 			textBox.KeyUp += delegate (object s, KeyEventArgs e) { OnKeyUp(e); };
@@ -146,6 +146,10 @@ namespace DevExpress.XtraEditors
 
 		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (textBox.Visible && textBox.CanFocus) textBox.Focus(); }
 		public override string Text { get { return textBox.Text; } set { base.Text = value; } }
+
+		// A new value shows in the text before EditValueChanged, unless the user is typing it.
+		bool typing;
+		protected override void OnEditValueChanged() { if (!typing) UpdateDisplay(); base.OnEditValueChanged(); }
 		public void Select(int start, int length) { textBox.Select(start, length); }
 		public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
 
