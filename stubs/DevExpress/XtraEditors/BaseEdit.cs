@@ -262,9 +262,10 @@ namespace DevExpress.XtraEditors
 				b.Text = eb.Image != null ? "" : ButtonText(eb);
 				b.Font = new Font(FontFamily.GenericSansSerif, 7f);
 				b.Padding = Padding.Empty;
-				int w = eb.Width > 0 ? eb.Width : eb.Image != null ? eb.Image.Width + 6 : Math.Max(18, TextRenderer.MeasureText(b.Text, b.Font).Width + 8);
+				int signWidth = TextRenderer.MeasureText(b.Text, b.Font).Width + 8;
+				int w = eb.Width > 0 ? eb.Width : eb.Image != null ? eb.Image.Width + 6 : Math.Max(18, signWidth);
 				b.Width = w;
-				if (eb.Kind != ButtonPredefines.Glyph && b.Text.Length > 0 && w < TextRenderer.MeasureText(b.Text, b.Font).Width + 8)
+				if (eb.Kind != ButtonPredefines.Glyph && b.Text.Length > 0 && w < signWidth)
 				{
 					// a sign too wide for its small button is drawn scaled to the button
 					string sign = b.Text;

@@ -652,12 +652,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		protected internal override void OnControlMouseDown(MouseEventArgs e)
 		{
-			EnsureData();
-			GridHitInfo hi = CalcHitInfo(e.Location);
+			GridViewInfo info = ViewInfo;
+			GridHitInfo hi = info.CalcHitInfo(e.Location);
 			if (hi.Column != null && hi.InRowCell) FocusedColumn = hi.Column;
 			if (e.Button == MouseButtons.Left)
 			{
-				sizingColumn = new GridViewInfo(this).SizingColumnAt(e.Location);
+				sizingColumn = info.SizingColumnAt(e.Location);
 				if (sizingColumn != null) sizingOffset = e.X - sizingColumn.VisibleWidth;
 				else if (hi.HitTest == GridHitTest.Column && hi.Column != null && OptionsCustomization.AllowSort && hi.Column.OptionsColumn.AllowSort)
 				{
@@ -673,7 +673,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 				else if (hi.InRow)
 				{
 					// a click on a button of a button editor cell raises the editor's ButtonClick
-					EditorButton button = new GridViewInfo(this).CellButtonAt(hi);
+					EditorButton button = info.CellButtonAt(hi);
 					FocusAndSelect(hi.RowHandle, Control.ModifierKeys);
 					if (button != null && button.Enabled) ((RepositoryItemButtonEdit)hi.Column.ColumnEdit).RaiseButtonClick(this, new ButtonPressedEventArgs(button));
 				}
@@ -686,7 +686,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		protected internal override void OnControlMouseMove(MouseEventArgs e)
 		{
 			if (sizingColumn != null && e.Button == MouseButtons.Left) ResizeColumn(sizingColumn, e.X - sizingOffset);
-			else if (GridControl != null) { EnsureData(); GridControl.Cursor = new GridViewInfo(this).SizingColumnAt(e.Location) != null ? Cursors.SizeWE : Cursors.Default; }
+			else if (GridControl != null) GridControl.Cursor = ViewInfo.SizingColumnAt(e.Location) != null ? Cursors.SizeWE : Cursors.Default;
 			base.OnControlMouseMove(e);
 		}
 
