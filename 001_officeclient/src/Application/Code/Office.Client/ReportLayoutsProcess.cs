@@ -242,7 +242,7 @@ namespace Office.Client2.Process {
                 report.ReportLayoutRow.Description = info.Description;
                 report.ReportLayoutRow.DataSource = info.DataSource;
                 report.ReportLayoutRow.Layout = info.Layout;
-                report.ReportLayoutRow.LayoutOriginal = info.Layout;
+                report.ReportLayoutRow.LayoutOriginal = info.LayoutOriginal;
                 report.ReportLayoutRow.ShowInSection = info.ShowInSection;
                 return info;
             }
