@@ -34,7 +34,7 @@ namespace Office.Client2.UI.Controls {
 
 		public string URL {
 			get {
-				if (this.cboUrlPrefix.Text.Trim().Length > 0) {
+				if (this.cboUrlPrefix.Text.Trim().Length > 0 && this.textURL.Text.Trim().IndexOf("://", StringComparison.Ordinal) < 0) {
 					return this.cboUrlPrefix.Text.Trim() + this.textURL.Text.Trim();
 				} else {
 					return this.textURL.Text.Trim();
