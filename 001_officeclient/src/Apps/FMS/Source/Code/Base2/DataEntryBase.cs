@@ -469,9 +469,9 @@ namespace Office.Client
 				case CheckState.Indeterminate:
 					return (row[column] != DBNull.Value);
 				case CheckState.Unchecked:
-					return (row[column] != DBNull.Value && (bool)row[column]);
+					return (row[column] == DBNull.Value || (bool)row[column]);
 				case CheckState.Checked:
-					return (row[column] != DBNull.Value && !((bool)row[column]));
+					return (row[column] == DBNull.Value || !((bool)row[column]));
 			}
 
 			return false;
