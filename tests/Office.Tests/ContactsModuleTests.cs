@@ -151,6 +151,9 @@ namespace Office.Tests
 				Assert.True(importer.LoadFile(tab, '\t', true));
 				importer.Preview(importer.SourceDataSet.Tables[0].TableName, mapping);
 				Assert.Equal(acme, importer.TargetDataSet.Contacts[1].Companies_Id);
+				string upper = Path.Combine(dir, "TAB.TXT");
+				File.Copy(tab, upper);
+				Assert.True(new ImporterContacts().LoadFile(upper, '\t', true));
 				importer.ImportMode = ImportMode.New;
 				Assert.Equal(new int[] { 1, 0 }, importer.Import());
 				Assert.True(new ContactsProcess(john).DataRow.IsCompanies_IdNull());

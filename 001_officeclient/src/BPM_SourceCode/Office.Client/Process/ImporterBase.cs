@@ -66,6 +66,10 @@ namespace Office.Client
                 {
                     return false;
                 }
+                finally
+                {
+                    connection.Close();
+                }
             }
             catch
             {
