@@ -74,6 +74,11 @@ namespace Office.Client2 {
 					break;
 				}
 
+			if (settings.UpdateInterval != 0) {
+				timerUpdate.Interval = settings.UpdateInterval * 1000;
+				timerUpdate.Enabled = true;
+			}
+
 			// Handle design mode permissions
 			mnuDesignMode.Visibility = mnuNew.Visibility = 
 				Program.UserContext.User.IsManager ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
@@ -230,6 +235,8 @@ namespace Office.Client2 {
 		/// </summary>
 		private void mnuNew_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
 			// Create new row
+			if (dataSet == null)
+				return;
 			DataRow row = dataSet.Tables["Announcements"].NewRow();
 
 			// Show dialog
