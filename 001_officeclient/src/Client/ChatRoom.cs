@@ -358,7 +358,8 @@ namespace Office.Client2
       object sender,
       EventArgs e)
     {
-      if(!((DataRowView) this.listUsers.SelectedItem).
+      if(this.listUsers.SelectedItem != null &&
+        !((DataRowView) this.listUsers.SelectedItem).
         Row["Id_Users"].Equals(
         Program.UserContext.User.Id_Users))
       {
@@ -449,12 +450,15 @@ namespace Office.Client2
     {
       GridViewInfo viewInfo = this.GetViewInfo(view);
 
-      return viewInfo.CalcRowHeight(
-          this.CreateGraphics(),
-          rowHandle,
-          0) +
-        viewInfo.CalcRowPreviewHeight(rowHandle) +
-        view.RowSeparatorHeight;
+      using (Graphics graphics = this.CreateGraphics())
+      {
+        return viewInfo.CalcRowHeight(
+            graphics,
+            rowHandle,
+            0) +
+          viewInfo.CalcRowPreviewHeight(rowHandle) +
+          view.RowSeparatorHeight;
+      } // using
     } // GetRowHeight
 
     private int
