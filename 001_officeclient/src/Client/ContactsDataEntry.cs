@@ -513,8 +513,7 @@ namespace Office.Client {
 					if (msg.Result == TaskDialogResult.Button1) {
 						// Create new Contact
 						ContactsProcess.New();
-						Save();
-						return true;
+						return Save();
 					}
 					else {
 						return false;
