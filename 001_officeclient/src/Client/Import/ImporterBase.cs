@@ -18,7 +18,7 @@ namespace Office.Client2 {
 			if (!File.Exists(file)) 
 				return false;
 
-			switch (Path.GetExtension(file)) { 
+			switch (Path.GetExtension(file).ToLowerInvariant()) { 
 				case ".xls": return LoadExcelFile(file);
 				case ".csv":
 				case ".txt": return LoadCSVFile(file, delimiter, header);
