@@ -104,7 +104,7 @@ namespace Office.Client2
 		{
             if (this.EditControl.Duration!=TimeSpan.MinValue)
             {
-                if (row.IsNull(column))
+                if (row.IsNull(column) || row[column].ToString().Trim().Length==0)
                     return true;
                 else
                     return !this.EditControl.Duration.Equals(ParseReminder(row[column].ToString()));
