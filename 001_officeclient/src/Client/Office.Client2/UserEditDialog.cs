@@ -840,6 +840,11 @@ namespace Office.Client2 {
                 txtVerify.Focus();
                 return;
             }
+            if(cboTeam.EditValue == null) {
+                errorManager.SetError(cboTeam, Strings.value_required);
+                cboTeam.Focus();
+                return;
+            }
 
             // update
             EditRow.Login = txtLogin.Text.Trim();
