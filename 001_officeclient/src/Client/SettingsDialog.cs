@@ -162,7 +162,7 @@ namespace Office.Client
 
             // ------- Configure Page: Confirmations -------
             chkCompaniesDelete.Checked = Office.Client.Properties.Settings.Default.CompaniesConfirmDelete;
-            chkContactsDelete.Checked = Office.Client.Properties.Settings.Default.ContractsConfirmDelete;
+            chkContactsDelete.Checked = Office.Client.Properties.Settings.Default.ContactsConfirmDelete;
             chkActivitiesDelete.Checked = Office.Client.Properties.Settings.Default.ActivitiesConfirmDelete;
             chkContractsDelete.Checked = Office.Client.Properties.Settings.Default.ContractsConfirmDelete;
             chkCasesDelete.Checked = Office.Client.Properties.Settings.Default.CasesConfirmDelete;
@@ -277,7 +277,7 @@ namespace Office.Client
 
             // ------- Save Page: Confirmations -------
             settings.CompaniesConfirmDelete = chkCompaniesDelete.Checked;
-            settings.ContractsConfirmDelete = chkContactsDelete.Checked;
+            settings.ContactsConfirmDelete = chkContactsDelete.Checked;
             settings.ActivitiesConfirmDelete = chkActivitiesDelete.Checked;
             settings.ContractsConfirmDelete = chkContractsDelete.Checked;
             settings.CasesConfirmDelete = chkCasesDelete.Checked;
@@ -409,8 +409,8 @@ namespace Office.Client
                 for (int j = 0; j < 60 / timeInterval; j++)
                 {
                     DateTime tempTime = new DateTime(2000, 1, 1, i, j * timeInterval, 0); // Only the time of day is used, so the date is irrelevant
-                    cboStartTime.Items.Add(tempTime.ToShortTimeString());
-                    cboEndTime.Items.Add(tempTime.ToShortTimeString());
+                    cboStartTime.Items.Add(tempTime.ToString("HH:mm", CultureInfo.InvariantCulture));
+                    cboEndTime.Items.Add(tempTime.ToString("HH:mm", CultureInfo.InvariantCulture));
                 }
             }
             cboStartTime.EndUpdate();
@@ -485,27 +485,27 @@ namespace Office.Client
             string days = Resources.reminder_days;
             string[] strings = text.Split(new char[] { ' ' });
             // Not a number
-            int number;
-            try { number = int.Parse(strings[0]); }
+            double number;
+            try { number = double.Parse(strings[0], CultureInfo.InvariantCulture); }
             catch { return null; }
 
             if (number < 0 || number > 999)
                 return null;
 
-            TimeSpan ret = new TimeSpan(0, number, 0);
+            TimeSpan ret = TimeSpan.FromMinutes(number);
             if (strings.Length > 1)
             {
                 string unit = strings[1].Trim();
 
                 if (string.Compare(unit, minute, true) == 0 || string.Compare(unit, minutes, true) == 0 ||
                     minute.IndexOf(unit) == 0 || minutes.IndexOf(unit) == 0)
-                    ret = new TimeSpan(0, number, 0);
+                    ret = TimeSpan.FromMinutes(number);
                 else if (string.Compare(unit, hour, true) == 0 || string.Compare(unit, hours, true) == 0 ||
                          hour.IndexOf(unit) == 0 || hours.IndexOf(unit) == 0)
-                    ret = new TimeSpan(number, 0, 0);
+                    ret = TimeSpan.FromHours(number);
                 else if (string.Compare(unit, day, true) == 0 || string.Compare(unit, days, true) == 0 ||
                          day.IndexOf(unit) == 0 || days.IndexOf(unit) == 0)
-                    ret = new TimeSpan(24 * number, 0, 0);
+                    ret = TimeSpan.FromDays(number);
             }
             return ret;
         }
