@@ -411,11 +411,9 @@ namespace Office.Client2.UI.Controls
 
 		private void richTextBox_DragDrop( object sender, DragEventArgs e )
 		{
-			int position = richTextBox.SelectionStart;
-			string text = richTextBox.Text.Substring( position );
-			richTextBox.Text = richTextBox.Text.Substring( 0,position );
-			richTextBox.Text += e.Data.GetData( DataFormats.Text ).ToString();
-			richTextBox.Text += text;
+			int position = richTextBox.GetCharIndexFromPosition( richTextBox.PointToClient( new Point( e.X, e.Y ) ) );
+			richTextBox.Select( position, 0 );
+			richTextBox.SelectedText = e.Data.GetData( DataFormats.Text ).ToString();
 		}
 
 		private void richTextBox_SelectionChanged( object sender, EventArgs e )
@@ -444,7 +442,7 @@ namespace Office.Client2.UI.Controls
 		{
 			if( noevents )
 				return;
-			if( itemFontName.EditValue.ToString() == string.Empty )
+			if( itemFontName.EditValue == null || itemFontName.EditValue.ToString() == string.Empty )
 				itemFontName.EditValue = "Arial";
 			UpdateFont();
 		}
@@ -460,7 +458,8 @@ namespace Office.Client2.UI.Controls
 		{
 			if( noevents )
 				return;
-			richTextBox.SelectionColor = (Color)itemFontColor.EditValue;
+			if( itemFontColor.EditValue is Color )
+				richTextBox.SelectionColor = (Color)itemFontColor.EditValue;
 		}
 
 		private void itemAlign_CheckedChanged( object sender, ItemClickEventArgs e )
@@ -507,8 +506,12 @@ namespace Office.Client2.UI.Controls
 		#region UpdateFont
 		private void UpdateFont()
 		{
+			float size;
+			if( itemFontName.EditValue == null || itemFontSize.EditValue == null
+				|| !float.TryParse( itemFontSize.EditValue.ToString(), out size ) || size <= 0 )
+				return;
 			this.richTextBox.SelectionFont = new Font( itemFontName.EditValue.ToString(),
-				float.Parse( itemFontSize.EditValue.ToString() ),
+				size,
 				( itemBold.Down ? FontStyle.Bold : FontStyle.Regular ) |
 				( itemItalic.Down ? FontStyle.Italic : FontStyle.Regular ) |
 				( itemUnderline.Down ? FontStyle.Underline : FontStyle.Regular ) );
