@@ -551,7 +551,10 @@ namespace Office.Client2.UI.Controls
 
 				foreach (HTMLImgClass img in this.Document2.images)
 				{
-					string path = img.src.Substring(8).Replace('/','\\');
+					Uri uri;
+					if (!Uri.TryCreate(img.src, UriKind.Absolute, out uri) || !uri.IsFile)
+						continue;
+					string path = uri.LocalPath;
 					if (!imgsList.Contains(path))
 					{
 						imgsList.Add(path);
