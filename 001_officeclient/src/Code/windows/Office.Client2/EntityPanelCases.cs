@@ -1019,7 +1019,7 @@ namespace Office.Client2
 		{
 			bool ok = formManager.Validate();
 
-			if (endDateManager.DateTime != null && startDateManager.DateTime.Value > endDateManager.DateTime.Value)
+			if (endDateManager.DateTime != null && startDateManager.DateTime != null && startDateManager.DateTime.Value > endDateManager.DateTime.Value)
 			{
 				formManager.GetManager(dateEnd).SetError(Office.Client2.Strings.value_bad, DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical, ok);
 				ok = false;
@@ -1083,7 +1083,7 @@ namespace Office.Client2
 		{
 			if (lblDuration.Tag == null)
 				lblDuration.Tag = lblDuration.Text;
-            if (dateEnd.EditValue == null)
+            if (dateEnd.EditValue == null || startDateManager.DateTime == null)
 				lblDuration.Text = Office.Client2.Strings.duration_nondetermined;
 			else
 			{
@@ -1098,7 +1098,7 @@ namespace Office.Client2
 			}
 			if (lblRemaining.Tag == null)
 				lblRemaining.Tag = lblRemaining.Text;
-            if (dateEnd.EditValue == null)
+            if (dateEnd.EditValue == null || startDateManager.DateTime == null)
 				lblRemaining.Text = Office.Client2.Strings.cases_nondetermined;
 			else
 			{
