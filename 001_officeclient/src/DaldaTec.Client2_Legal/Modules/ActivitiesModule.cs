@@ -101,14 +101,14 @@ namespace Office.Client2
             }
 
             DateTime now = DateTime.Now;
-            string en = now.ToString("MM/d/yyyy HH:mm:ss");
-            string ds = now.ToString("MM/d/yyyy");
-            string d1 = now.AddDays(1.0).ToString("MM/d/yyyy");
-            string d7 = now.AddDays(7.0).ToString("MM/d/yyyy");
-            string d30 = now.AddDays(30.0).ToString("MM/d/yyyy");
-            string d90 = now.AddDays(90.0).ToString("MM/d/yyyy");
-            string d180 = now.AddMonths(6).ToString("MM/d/yyyy");
-            string d365 = now.AddYears(1).ToString("MM/d/yyyy");
+            string en = now.ToString("MM/d/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+            string ds = now.ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string d1 = now.AddDays(1.0).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string d7 = now.AddDays(7.0).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string d30 = now.AddDays(30.0).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string d90 = now.AddDays(90.0).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string d180 = now.AddMonths(6).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string d365 = now.AddYears(1).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
             switch (((DataPanelActivities)(this.DataPanel)).FilterTime)
             {
