@@ -14,7 +14,7 @@ namespace Office.Client2
         #region misc
         public static bool CheckCNP(string cnp)
         {
-            try { long l = long.Parse(cnp); }
+            try { long l = long.Parse(cnp, System.Globalization.NumberStyles.None); }
             catch { return false; }
 
             #region verificare lungime
