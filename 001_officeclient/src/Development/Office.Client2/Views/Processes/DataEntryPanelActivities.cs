@@ -181,7 +181,7 @@ namespace Office.Client2 {
 				formManager.GetManager(dateEnd).SetError(Strings.value_bad, DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical, validate);
 				validate = false;
 			}
-			if (checkPrivate.Checked && !pickUsers.EditValue.Equals(Program.UserContext.User.Id_Users)) {
+			if (checkPrivate.Checked && !Equals(pickUsers.EditValue, Program.UserContext.User.Id_Users)) {
 				formManager.GetManager(checkPrivate).SetError(Strings.value_bad, DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical, validate);
 				validate = false;
 			}
@@ -263,6 +263,7 @@ namespace Office.Client2 {
 		}
 
 		private void StartDateTimeChanged() {
+			if (startDateManager.DateTime == null) return;
             endDateManager.DateTime = endDateManager.DateTime + (startDateManager.DateTime - oldStartDate);
 			oldStartDate = startDateManager.DateTime.Value;
 		}
