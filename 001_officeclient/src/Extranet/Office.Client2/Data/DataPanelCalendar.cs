@@ -1068,6 +1068,8 @@ namespace Office.Client2
 			if (!Program.UserContext.CanDelete(3, (int)apt.ResourceId))
 			{
 				TaskDialog.Show(Program.MainForm, SystemIcons.Hand, Application.ProductName, Strings.permissions_exception, Strings.permissions_exception_info, new string[] {"OK"}, TaskDialogButton.Button1, TaskDialogButton.Button1);
+				e.Cancel = true;
+				return;
 			}
 			if (apt.IsRecurring)
 			{
