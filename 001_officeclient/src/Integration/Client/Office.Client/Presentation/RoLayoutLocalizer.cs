@@ -49,8 +49,8 @@ namespace Office.Client2
 				case LayoutStringId.Rename: return "Redenumeşte";
 
 				// Item labels
-				case LayoutStringId.ShowLabel: return "Ascunde Eticheta";
-				case LayoutStringId.HideLabel: return "Arată Eticheta";
+				case LayoutStringId.ShowLabel: return "Arată Eticheta";
+				case LayoutStringId.HideLabel: return "Ascunde Eticheta";
 
 				// Item text positions
 				case LayoutStringId.TextPosition: return "Poziţie Text";
