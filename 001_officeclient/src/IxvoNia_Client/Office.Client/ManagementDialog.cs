@@ -94,6 +94,7 @@ namespace Office.Client {
             }
             if (gridTeams.Rows.Count > 0)
                 gridTeams.CurrentCell = gridTeams[0, Math.Min(current, gridTeams.Rows.Count - 1)];
+            gridTeams_CurrentCellChanged(gridTeams, EventArgs.Empty);
         }
 
         private void gridTeams_CurrentCellChanged(object sender, EventArgs e) {
