@@ -1137,7 +1137,7 @@ namespace Office.Client2
 					List<int> ids = new List<int>();
 					foreach (DataRow row in rows)
 					{
-						if (Program.UserContext.CanUpdate(1, (int)row["Users_Id"]))
+						if (Program.UserContext.CanUpdate(5, (int)row["Users_Id"]))
 						{
 							ids.Add((int)row["Id_Cases"]);
 						}
