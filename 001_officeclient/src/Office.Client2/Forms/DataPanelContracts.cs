@@ -494,7 +494,7 @@ namespace Office.Client2
                     List<Int32> pks = new List<Int32>();
                     foreach (DataRow item in items)
                     {
-                        if (Program.UserContext.CanUpdate(1, (Int32)item["Users_Id"]))
+                        if (Program.UserContext.CanUpdate(4, (Int32)item["Users_Id"]))
                         {
                             pks.Add((Int32)item["Id_Contracts"]);
                         }
