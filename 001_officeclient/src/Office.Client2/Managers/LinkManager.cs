@@ -66,6 +66,8 @@ namespace Office.Client2
 			{
 				link = prefix + link;
 			}
+			if (!IsAllowedLink(link, prefix))
+				return;
 
 			try
 			{
@@ -75,6 +77,15 @@ namespace Office.Client2
 			{
 				TaskDialog.Show(owner, System.Drawing.SystemIcons.Exclamation, System.Windows.Forms.Application.ProductName, Strings.files_cant_launch, ex.Message, new string[] { "OK" }, TaskDialogButton.Button1, TaskDialogButton.Button1);
 			}
+		}
+
+		private static bool IsAllowedLink(string link, string prefix)
+		{
+			if (!string.IsNullOrEmpty(prefix) && link.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
+				return true;
+			return link.StartsWith("http://", StringComparison.OrdinalIgnoreCase)
+				|| link.StartsWith("https://", StringComparison.OrdinalIgnoreCase)
+				|| link.StartsWith("mailto:", StringComparison.OrdinalIgnoreCase);
 		}
 	}
 }
