@@ -559,8 +559,7 @@ namespace Office.Client
                         CasesProcess.New();
 
                         // Save again
-                        this.Save();
-                        return true;
+                        return this.Save();
                     }
                     else
                     {
