@@ -232,6 +232,9 @@ namespace Office.Client2
 			casesData = e.Result as CasesModuleData;
 			DataPanel.OnEndRefreshItems(casesData);
 			Sidebar.OnEndRefreshItems(casesData);
+
+			if (refreshPending && IsActive && DataPanel.IsLoaded)
+				RefreshItems(); // Reload data changed during loading
 		}
 
 		#endregion
