@@ -225,6 +225,9 @@ namespace Office.Client2
                 DataPanel.OnEndRefreshItems(null);
                 Sidebar.OnEndRefreshItems(null);
 
+                if (refreshPending)
+                    RefreshItems();
+
                 return;
             }
 
@@ -232,6 +235,9 @@ namespace Office.Client2
 
             DataPanel.OnEndRefreshItems(activitiesData);
             Sidebar.OnEndRefreshItems(activitiesData);
+
+            if (refreshPending)
+                RefreshItems();
         }
 
         #endregion Background work
