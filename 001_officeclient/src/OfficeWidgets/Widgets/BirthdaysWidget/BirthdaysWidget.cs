@@ -90,8 +90,8 @@ namespace Office.Client2
         protected override object OnDoWork()
         {
             DateTime dtTodayStamp = DateTime.Now.Date;
-            DateTime dtFromDate = dtTodayStamp.AddDays(settings.DaysFrom);
-            DateTime dtToDate = dtTodayStamp.AddDays(settings.DaysTo);
+            DateTime dtFromDate = settings.DaysTo == -1 ? new DateTime(dtTodayStamp.Year, 1, 1) : dtTodayStamp.AddDays(settings.DaysFrom);
+            DateTime dtToDate = settings.DaysTo == -1 ? new DateTime(dtTodayStamp.Year, 12, 31) : dtTodayStamp.AddDays(settings.DaysTo);
 
             return ContactsProcess.ReadContacts(Program.UserContext.Ticket,
                 settings.UserFilter,
@@ -183,10 +183,8 @@ namespace Office.Client2
                 {
                     if (link.Item.Tag.Equals(-1))
                     {
-                        DateTime today = DateTime.Now.Date;
-
-                        this.settings.DaysFrom = (int)(new DateTime(today.Year, 1, 1) - today).TotalDays;
-                        this.settings.DaysTo = (int)(new DateTime(today.Year, 12, 31) - today).TotalDays;
+                        this.settings.DaysFrom = 0;
+                        this.settings.DaysTo = -1;
                     }
                     else
                     {
