@@ -567,8 +567,7 @@ namespace Office.Client
                     if(dialog.Result == TaskDialogResult.Button1)
                     {
                         ActivitiesProcess.New();
-                        Save();
-                        return true;
+                        return Save();
                     }
                     else
                     {
