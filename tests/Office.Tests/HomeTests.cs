@@ -184,6 +184,18 @@ namespace Office.Tests
 			tomorrow.LoadSettings(settings.Serialize());
 			Show(tomorrow);
 			Assert.Equal(new[] { "Call the bank", "Tomorrow's visit" }, Refreshed(tomorrow).Select(r => r["Subject"].ToString()));
+
+			DateTime nextWeek = today.AddDays(1);
+			while (nextWeek.DayOfWeek != System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek)
+				nextWeek = nextWeek.AddDays(1);
+			NewActivity("Next week's meeting", nextWeek.AddHours(10));
+			settings.DueDate = ActivitiesWidgetSettings.DueDateEnum.ThisWeek;
+			ActivitiesWidget week = new ActivitiesWidget();
+			week.LoadSettings(settings.Serialize());
+			Show(week);
+			string[] thisWeek = Refreshed(week).Select(r => r["Subject"].ToString()).ToArray();
+			Assert.Contains("Call the bank", thisWeek);
+			Assert.DoesNotContain("Next week's meeting", thisWeek);
 		}
 
 		// V2-20

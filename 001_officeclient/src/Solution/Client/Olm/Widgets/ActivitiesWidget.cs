@@ -175,7 +175,7 @@ namespace Office.Client2
 
 					int offset = (int)CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek - (int)now.DayOfWeek + 7;
 					if (offset == 8) offset = 1;
-					dateEnd = now.Date.AddDays(1 + offset);
+					dateEnd = now.Date.AddDays(offset);
 					break;
 			}
 
