@@ -447,6 +447,7 @@ using static Office.Client2.Process.PickList;
 
 		private void CopyReport( )
 		{
+			if( this.bandedGridView.GetDataRow( this.bandedGridView.GetSelectedRows( )[0] ) == null ) return;
 			Office.Client2.Process.ReportLayoutsProcess process = new Office.Client2.Process.ReportLayoutsProcess(
 				(int) ((Office.Data.ReportLayoutsDataSet.ReportLayoutsRow) this.bandedGridView.GetDataRow(
 				this.bandedGridView.GetSelectedRows( )[0])).Id_ReportLayouts
@@ -480,6 +481,7 @@ using static Office.Client2.Process.PickList;
 
 		private void ExportReport( )
 		{
+			if( this.bandedGridView.GetDataRow( this.bandedGridView.GetSelectedRows( )[0] ) == null ) return;
 			// show file dialog
 			if( this.dlgExportReport.ShowDialog(this) != DialogResult.OK )
 				return;
@@ -542,7 +544,7 @@ using static Office.Client2.Process.PickList;
 
 		private void cmdEdit_Click(object sender, System.EventArgs e)
 		{
-			if( this.bandedGridView.SelectedRowsCount != 1 ) 
+			if( this.bandedGridView.SelectedRowsCount != 1 || this.bandedGridView.GetDataRow( this.bandedGridView.GetSelectedRows( )[0] ) == null ) 
 				return;
 
 			if( ReportEditDialog.OpenEdit( this, (int) ((Office.Data.ReportLayoutsDataSet.ReportLayoutsRow) 
@@ -552,7 +554,7 @@ using static Office.Client2.Process.PickList;
 
 		private void cmdDelete_Click(object sender, System.EventArgs e)
 		{
-			if( this.bandedGridView.SelectedRowsCount != 1 )
+			if( this.bandedGridView.SelectedRowsCount != 1 || this.bandedGridView.GetDataRow( this.bandedGridView.GetSelectedRows( )[0] ) == null )
 				return;
 
 			TaskDialog dialog = new TaskDialog();
