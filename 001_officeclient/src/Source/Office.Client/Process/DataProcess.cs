@@ -131,7 +131,7 @@ namespace Office.Client.Process
         public static void Delete(int pk)
         {
             BizFactory.GetInstance().ContactsBiz.Delete(pk);
-            BroadcastStation.CompaniesChanged(ChageMode.Delete);
+            BroadcastStation.ContactsChanged(ChageMode.Delete);
         }
 
         public static void UpdateTreeNode(int pk, int? TreeNodes_Id)
