@@ -267,7 +267,7 @@ namespace Office.Client2
             using (MemoryStream ms = new MemoryStream())
             {
                 layoutControl.SaveLayoutToStream(ms);
-                SetLayout(Encoding.UTF8.GetString(ms.GetBuffer()));
+                SetLayout(Encoding.UTF8.GetString(ms.GetBuffer(), 0, (int)ms.Length));
             }
 
             // Save widget settings
