@@ -511,8 +511,7 @@ namespace Office.Client
 					if (dialog.Result == TaskDialogResult.Button1)
 					{
 						CompaniesProcess.New();
-						Save();
-						return true;
+						return Save();
 					}
 					else
 					{
