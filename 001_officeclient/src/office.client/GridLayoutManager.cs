@@ -127,7 +127,7 @@ namespace Office.Client
 							column.Visible = bool.Parse(p[1]);
 							column.DisplayIndex = int.Parse(p[2]);
 							column.Width = int.Parse(p[3]);
-							column.FillWeight = (float)int.Parse(p[4]);
+							column.FillWeight = float.Parse(p[4]);
 						}
 						catch 
 						{
