@@ -127,9 +127,10 @@ namespace Office.Client2 {
 
 			this.gridPreview.DataSource = null;
 			this.importer.Preview(table, mapping.ToArray());
-			if (this.importer.TargetDataSet != null) {
-				this.gridPreview.DataSource = this.importer.TargetDataSet.Contacts;
+			if (this.importer.TargetDataSet == null) {
+				return;
 			}
+			this.gridPreview.DataSource = this.importer.TargetDataSet.Contacts;
 
 			//columns
 			this.gridPreview.Columns["Id_Contacts"].Visible = false;
