@@ -259,9 +259,9 @@ namespace Office.Client2.Process
             if (Office.Client2.Properties.Settings.Default.UseRemote)
             {
                 if (Office.Client2.Properties.Settings.Default.UseRemoteCompression)
-                    return BaseProcess.UnzipDataSet<ContactsDataSet>(BizFactory.GetInstance().ContactsBiz.ReadZip(Program.UserContext.Ticket, System.Data.SerializationFormat.Xml, true), System.Data.SerializationFormat.Xml, true);
+                    return SetUp(BaseProcess.UnzipDataSet<ContactsDataSet>(BizFactory.GetInstance().ContactsBiz.ReadZip(Program.UserContext.Ticket, System.Data.SerializationFormat.Xml, true), System.Data.SerializationFormat.Xml, true));
                 else
-                    return BaseProcess.UnzipDataSet<ContactsDataSet>(BizFactory.GetInstance().ContactsBiz.ReadZip(Program.UserContext.Ticket, System.Data.SerializationFormat.Binary, false), System.Data.SerializationFormat.Binary, false);
+                    return SetUp(BaseProcess.UnzipDataSet<ContactsDataSet>(BizFactory.GetInstance().ContactsBiz.ReadZip(Program.UserContext.Ticket, System.Data.SerializationFormat.Binary, false), System.Data.SerializationFormat.Binary, false));
             }
             else
                 return SetUp(BizFactory.GetInstance().ContactsBiz.Read(Program.UserContext.Ticket));
