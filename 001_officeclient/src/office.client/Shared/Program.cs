@@ -265,7 +265,7 @@ namespace Office.Client
                         ucEN.DateTimeFormat.ShortDatePattern = settings.System_ShortDateFormat.Replace("/", settings.System_DateSeparator);
                         ucEN.DateTimeFormat.LongDatePattern = settings.System_LongDateFormat.Replace("/", settings.System_DateSeparator);
                     }
-                    Thread.CurrentThread.CurrentUICulture = ucEN;
+                    Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = ucEN;
                     break;
 
                 #endregion
@@ -289,7 +289,7 @@ namespace Office.Client
                         uc.DateTimeFormat.LongDatePattern = settings.System_LongDateFormat.Replace("/", settings.System_DateSeparator);
                     }
 
-                    Thread.CurrentThread.CurrentUICulture = uc;
+                    Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = uc;
 
                     break;
 
@@ -315,7 +315,7 @@ namespace Office.Client
                             cultureInfo.DateTimeFormat.LongDatePattern = settings.System_LongDateFormat.Replace("/", settings.System_DateSeparator);
                         }
 
-                        Thread.CurrentThread.CurrentUICulture = cultureInfo;
+                        Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = cultureInfo;
 
                     break;
 
