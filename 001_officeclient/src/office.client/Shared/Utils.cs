@@ -7,7 +7,7 @@ namespace Office.Client
             #region parse test
             try
             {
-                long p = long.Parse(cnp);
+                long p = long.Parse(cnp, System.Globalization.NumberStyles.None);
             }
             catch
             {
