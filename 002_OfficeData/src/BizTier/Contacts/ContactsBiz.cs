@@ -269,7 +269,7 @@ namespace Office.Data {
 			if (onlyPrivate) { sSql += " AND Private <> 0"; };
 
 			DataTable ids = this.ExecuteQuery(new DataTable(), sSql, Users_Id);
-			if (ids.Rows.Count == 0) { return 0; }
+			if (ids.Rows.Count == 0) { CloseConnection(); return 0; }
 
 			try {
 				this.BeginTransaction();
@@ -300,7 +300,7 @@ namespace Office.Data {
 			this.OpenConnection();
 			string sSql = "SELECT Id_Contacts FROM Contacts WHERE Users_Id = ?";
 			DataTable ids = this.ExecuteQuery(new DataTable(), sSql, oldUsers_Id);
-			if (ids.Rows.Count == 0) { return; }
+			if (ids.Rows.Count == 0) { CloseConnection(); return; }
 
 			try {
 				this.BeginTransaction();
