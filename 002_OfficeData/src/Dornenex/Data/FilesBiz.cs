@@ -9,6 +9,8 @@ namespace Office.Data
 	/// </summary>
 	public class FilesBiz : BizObject
 	{
+		// storage paths whose removal waits until the batch transaction commits
+		private System.Collections.ArrayList pendingRemovals;
 
 		/// <summary>
 		/// Creates the class instance.
@@ -203,7 +205,9 @@ WHERE Id_Files = ?"
 
 			int result = this.ExecuteNonQuery(sql, pk);
 
-			if(StoragePath != null)
+			if(StoragePath != null && pendingRemovals != null)
+				pendingRemovals.Add(StoragePath);
+			else if(StoragePath != null)
 			{
 				FilesStorage filesBO = FilesStorage.GetInstance();
 				filesBO.RemoveFile(StoragePath);
@@ -216,6 +220,8 @@ WHERE Id_Files = ?"
 		public void Delete(Int32[] pks)
 		{
 			this.OpenConnection();
+			System.Collections.ArrayList removed = new System.Collections.ArrayList();
+			pendingRemovals = removed;
 
 			try
 			{
@@ -236,7 +242,12 @@ WHERE Id_Files = ?"
 			finally
 			{
 				this.CloseConnection();
+				pendingRemovals = null;
 			}
+
+			FilesStorage filesBO = FilesStorage.GetInstance();
+			foreach(string path in removed)
+				filesBO.RemoveFile(path);
 		}
 
 		public Int32 DeleteByParent(Int32 EntityType_Id, Int32 Entities_Id)
@@ -269,6 +280,8 @@ WHERE Id_Files = ?"
 
 			try
 			{
+				this.BeginTransaction();
+
 				string temp = "UPDATE Files SET CreatedBy_Users_Id = 0 WHERE CreatedBy_Users_Id = ?";
 				this.ExecuteNonQuery(temp, Users_Id);
 
