@@ -813,7 +813,7 @@ namespace Office.Data
 							retval = reader.GetBytes(4, startIndex, bytes, 0, bufferSize);
 						}
 						output.Write(bytes, 0, (int)retval);
-						buffer = output.GetBuffer();
+						buffer = output.ToArray();
 					}		
 					formLayouts.Add(System.Text.Encoding.UTF8.GetString(buffer));
 					
@@ -1568,7 +1568,8 @@ namespace Office.Data
 					// Needs security updates
 					FileInfo fi = new FileInfo(ActiveFile);
 					FileSecurity fs = fi.GetAccessControl();
-					fs.AddAccessRule(new FileSystemAccessRule("Users", FileSystemRights.FullControl, AccessControlType.Allow));
+					fs.AddAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null),
+						FileSystemRights.FullControl, AccessControlType.Allow));
 					fi.SetAccessControl(fs);
 				}
 				// Only if this executes from the current folder do cleanup
