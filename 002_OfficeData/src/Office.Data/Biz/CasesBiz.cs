@@ -252,13 +252,25 @@ namespace Office.Data
         {
             OpenConnection();
 
-            string command = "SELECT Id_Cases FROM Cases WHERE Users_Id = ?";
-            if (onlyPrivate)
-                command += " AND Private <> 0";
-            DataTable pks = ExecuteQuery(new DataTable(), command, Users_Id);
+            DataTable pks;
+            try
+            {
+                string command = "SELECT Id_Cases FROM Cases WHERE Users_Id = ?";
+                if (onlyPrivate)
+                    command += " AND Private <> 0";
+                pks = ExecuteQuery(new DataTable(), command, Users_Id);
+            }
+            catch
+            {
+                CloseConnection();
+                throw;
+            }
 
             if (pks.Rows.Count == 0)
+            {
+                CloseConnection();
                 return 0;
+            }
 
             try
             {
@@ -303,10 +315,22 @@ namespace Office.Data
         {
             OpenConnection();
 
-            string command = "SELECT Id_Cases FROM Cases WHERE Users_Id = ?";
-            DataTable pks = ExecuteQuery(new DataTable(), command, oldUsers_Id);
+            DataTable pks;
+            try
+            {
+                string command = "SELECT Id_Cases FROM Cases WHERE Users_Id = ?";
+                pks = ExecuteQuery(new DataTable(), command, oldUsers_Id);
+            }
+            catch
+            {
+                CloseConnection();
+                throw;
+            }
             if (pks.Rows.Count == 0)
+            {
+                CloseConnection();
                 return;
+            }
 
             try
             {
