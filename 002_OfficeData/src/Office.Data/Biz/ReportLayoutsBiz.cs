@@ -107,6 +107,7 @@ namespace Office.Data
             }
             catch
             {
+                throw;
             }
 
             return res;
