@@ -140,7 +140,7 @@ namespace Office.Data
 		{
 			BizObject root = Root;
 			if (root.transactionCount == 0) return;
-			if (--root.transactionCount == 0)
+			if (root.transactionCount == 1)
 			{
 				if (root.transaction != null)
 				{
@@ -149,6 +149,7 @@ namespace Office.Data
 				}
 				if (transactionOwner == root) transactionOwner = null;
 			}
+			root.transactionCount--;
 			CloseConnection();
 		}
 
