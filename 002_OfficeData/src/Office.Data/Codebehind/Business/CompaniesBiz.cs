@@ -262,8 +262,15 @@ namespace Office.Data
 			if (onlyPrivate) {
 				sql += " AND Private <> 0";
 			}
-			DataTable source = ExecuteQuery(new DataTable(), sql, Users_Id);
+			DataTable source;
+			try {
+				source = ExecuteQuery(new DataTable(), sql, Users_Id);
+			} catch {
+				CloseConnection();
+				throw;
+			}
 			if (source.Rows.Count == 0) {
+				CloseConnection();
 				return 0;
 			}
 			try {
@@ -301,6 +308,7 @@ namespace Office.Data
 			string sql = "SELECT Id_Companies FROM Companies WHERE Users_Id = ?";
 			DataTable source = ExecuteQuery(new DataTable(), sql, oldUsers_Id);
 			if (source.Rows.Count == 0) {
+				CloseConnection();
 				return;
 			}
 			try {
