@@ -528,7 +528,7 @@ namespace Office.Data
 				BeginTransaction();
 				ExecuteNonQuery("INSERT INTO ChatRooms (Title, CreatedOn) VALUES (?, ?)", title, DateTime.Now);
 				int room = Convert.ToInt32(ExecuteScalar("SELECT @@IDENTITY"));
-				ExecuteNonQuery("INSERT INTO ChatMembers (Rooms_Id, Users_Id, Invited, LastMessage) VALUES (?, ?, ?, ?)", room, Users_Id, true, 0);
+				ExecuteNonQuery("INSERT INTO ChatMembers (Rooms_Id, Users_Id, Invited, LastMessage) VALUES (?, ?, ?, ?)", room, Users_Id, false, 0);
 				foreach (int user in users)
 				{
 					if (user == Users_Id) continue;
