@@ -51,6 +51,7 @@ namespace Office.Tests
 			Assert.Equal(1, biz.ChangeTreeNodeParent(b, a));
 			Assert.Equal(a, Node(b).TreeNodes_Id);
 			Assert.Equal(0, Node(b).SortOrder);
+			Assert.Equal(-1, biz.ChangeTreeNodeParent(parent, b));
 
 			Assert.Equal(2, biz.DeleteTreeNode(1, a, false, null));
 			Assert.Null(Node(a));

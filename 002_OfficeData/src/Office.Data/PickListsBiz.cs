@@ -62,6 +62,11 @@ namespace Office.Data
             DataTable dt = ExecuteQuery(new DataTable(), cmdText, Id_TreeNodes);
             if (dt.Rows.Count == 0) { return -1; }
 
+            DataTable tree = ExecuteQuery(new DataTable(), "SELECT Id_TreeNodes, TreeNodes_Id FROM TreeNodes");
+            List<string> subtree = new List<string>();
+            GetNodes(tree.Select("Id_TreeNodes = " + Id_TreeNodes.ToString())[0], subtree);
+            if (subtree.Contains(TreeNodes_Id.ToString())) { return -1; }
+
             cmdText = "SELECT COUNT(*) FROM TreeNodes WHERE Id_TreeNodes <> ? AND TreeNodes_Id = ? AND Label = ?";
             if ((int)ExecuteScalar(cmdText, Id_TreeNodes, TreeNodes_Id, dt.Rows[0]["Label"]) > 0) { return 0; }
 
