@@ -15,7 +15,7 @@ namespace Office.Client
             if (!File.Exists(file))
                 return false;
             
-            switch (Path.GetExtension(file))
+            switch (Path.GetExtension(file).ToLowerInvariant())
             {
                 case ".xls":
                     return LoadExcelFile(file);
