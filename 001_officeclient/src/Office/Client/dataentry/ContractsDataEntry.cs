@@ -451,8 +451,7 @@ namespace Office.Client
 					dialog.ShowDialog(this);
 					if (dialog.Result == TaskDialogResult.Button1) {
 						ContractsProcess.New();
-						Save();
-						return true;
+						return Save();
 					}
 					else {
 						return false;
