@@ -94,13 +94,13 @@ namespace Office.Client2
 				args.Add(filterText);
 
 			DateTime current = DateTime.Now;
-			String now = current.ToString("MM/d/yyyy HH:mm:ss");
+			String now = current.ToString("MM/d/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 
-			String today = current.ToString("MM/d/yyyy");
-			String tomorrow = current.AddDays(1).ToString("MM/d/yyyy");
-			String week = current.AddDays(7).ToString("MM/d/yyyy");
-			String month = current.AddDays(30).ToString("MM/d/yyyy");
-			String trimester = current.AddDays(90).ToString("MM/d/yyyy");
+			String today = current.ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+			String tomorrow = current.AddDays(1).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+			String week = current.AddDays(7).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+			String month = current.AddDays(30).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+			String trimester = current.AddDays(90).ToString("MM/d/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
 			switch (((DataPanelCases) DataPanel).FilterTime)
 			{
