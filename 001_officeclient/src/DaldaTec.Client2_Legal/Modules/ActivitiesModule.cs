@@ -240,6 +240,9 @@ namespace Office.Client2
 
             DataPanel.OnEndRefreshItems(activitiesData);
             Sidebar.OnEndRefreshItems(activitiesData);
+
+            if (refreshPending && IsActive && DataPanel.IsLoaded)
+                RefreshItems(); // Reload data changed during loading
         }
         #endregion
     }

@@ -204,6 +204,9 @@ namespace Office.Client2
 			companiesData = e.Result as CompaniesModuleData;
 			DataPanel.OnEndRefreshItems(companiesData);
 			Sidebar.OnEndRefreshItems(companiesData);
+
+			if (refreshPending && IsActive && DataPanel.IsLoaded)
+				RefreshItems(); // Reload data changed during loading
 		}
 
 		#endregion

@@ -204,6 +204,9 @@ namespace Office.Client2
 			contactsData = e.Result as ContactsModuleData;
 			DataPanel.OnEndRefreshItems(contactsData);
 			Sidebar.OnEndRefreshItems(contactsData);
+
+			if (refreshPending && IsActive && DataPanel.IsLoaded)
+				RefreshItems(); // Reload data changed during loading
 		}
 
 		#endregion

@@ -237,6 +237,9 @@ namespace Office.Client2
 			contractsData = e.Result as ContractsModuleData;
 			DataPanel.OnEndRefreshItems(contractsData);
 			Sidebar.OnEndRefreshItems(contractsData);
+
+			if (refreshPending && IsActive && DataPanel.IsLoaded)
+				RefreshItems(); // Reload data changed during loading
 		}
 
 		#endregion
