@@ -99,6 +99,7 @@ namespace Office.Data
             }
             catch
             {
+                throw;
             }
 
             return res;
