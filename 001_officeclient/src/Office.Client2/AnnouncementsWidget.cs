@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using General.Utils;
-using General.Windows.Forms;
 using DevExpress.XtraLayout;
 using Office.Client2.Dialogs;
 using DevExpress.XtraGrid.Views.Grid;

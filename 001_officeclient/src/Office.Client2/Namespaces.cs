@@ -22,6 +22,3 @@ namespace Office.Client2.Search { }
 namespace Office.Client2.Security { }
 namespace Office.Client2.Modules.Calendar { }
 namespace Office.Client2.Modules.Chat { }
-namespace General.Utils { }
-namespace General.Windows.Forms { }
-namespace ErgoGrids { }
