@@ -214,7 +214,6 @@ namespace Office.Tests
 			return file;
 		}
 
-		// V2-47
 		[Fact]
 		public void CompanyListIsExportedToExcelAndToTextWithTheGridsRows()
 		{
@@ -273,7 +272,6 @@ namespace Office.Tests
 			}
 		}
 
-		// V2-48
 		[Fact]
 		public void ListReportShowsChosenCompaniesAndRecordReportRunsItsQuery()
 		{
@@ -315,7 +313,6 @@ namespace Office.Tests
 			Assert.Equal("Beta Works", sheet.Rows.Cast<DataRow>().Single()["CompanyName"]);
 		}
 
-		// V2-49
 		[Fact]
 		public void LetterTemplateMergesThreeCompaniesThroughWord()
 		{
@@ -426,7 +423,6 @@ namespace Office.Tests
 			return row;
 		}
 
-		// V2-50
 		[Fact]
 		public void CompanyLookUpReturnsThePickedCompany()
 		{
@@ -457,7 +453,6 @@ namespace Office.Tests
 			Assert.Equal(beta, row["Entities_Id"]);
 		}
 
-		// V2-51
 		[Fact]
 		public void PickListItemIsAddedRenamedMovedAndDeletedAndCityBelongsToItsCounty()
 		{
@@ -499,7 +494,6 @@ namespace Office.Tests
 			Assert.Single(PickList.Cities.Table.Select("City = 'Port Ellen Harbour' AND Counties_Id = " + county));
 		}
 
-		// V2-52
 		[Fact]
 		public void UserFieldOfEachKindIsSetUpAndCompanyKeepsItsValues()
 		{
@@ -536,7 +530,6 @@ namespace Office.Tests
 			Assert.Equal(42, Convert.ToInt32(listed["My Integer"]));
 		}
 
-		// V2-53
 		[Fact]
 		public void FormLayoutIsSavedUnderItsNameReadBackAndDeleted()
 		{
@@ -562,7 +555,6 @@ namespace Office.Tests
 			Assert.Equal(0, again.DataSet.FormLayouts.Count);
 		}
 
-		// V2-54
 		[Fact]
 		public void FileIsAttachedReadSavedAsAndDeletedAndLinkedFileKeepsItsPath()
 		{

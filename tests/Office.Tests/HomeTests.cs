@@ -127,7 +127,6 @@ namespace Office.Tests
 			return process.DataRow.Id_Contacts;
 		}
 
-		// V2-18
 		[Fact]
 		public void DashboardKeepsEachUsersWidgetsAndResetEmptiesIt()
 		{
@@ -162,7 +161,6 @@ namespace Office.Tests
 			Assert.Equal(0, ManagementProcess.ReadWidgets(bob).Tables[0].Rows.Count);
 		}
 
-		// V2-19
 		[Fact]
 		public void MyActivitiesWidgetShowsTodaysActivitiesOfTheUser()
 		{
@@ -198,7 +196,6 @@ namespace Office.Tests
 			Assert.DoesNotContain("Next week's meeting", thisWeek);
 		}
 
-		// V2-20
 		[Fact]
 		public void AnnouncementIsWrittenEditedAndDeletedAndTheTeamSeesIt()
 		{
@@ -226,7 +223,6 @@ namespace Office.Tests
 			Assert.Equal(new[] { "Old news" }, ManagementProcess.ReadAnnouncements(session.Ticket, null).Tables["Announcements"].Rows.Cast<DataRow>().Select(r => r["Subject"].ToString()));
 		}
 
-		// V2-21
 		[Fact]
 		public void BirthdaysWidgetShowsBirthdaysAndAnniversariesOfItsDays()
 		{
@@ -250,7 +246,6 @@ namespace Office.Tests
 			Assert.Contains("Carl", Refreshed(yesterday).Select(r => r["FullName"].ToString()));
 		}
 
-		// V2-22
 		[Fact]
 		public void ChatRoomIsCreatedJoinedPostedToAndLeft()
 		{
@@ -287,7 +282,6 @@ namespace Office.Tests
 			Program.UserContext.Init(session.Ticket);
 		}
 
-		// V2-23
 		[Fact]
 		public void RecentEditsListsOpenedNewAndChangedItemsUpToItsMaximum()
 		{
@@ -320,7 +314,6 @@ namespace Office.Tests
 			Assert.Equal(new[] { "Beta Works" }, kept.RecentItems.Select(i => i.Text));
 		}
 
-		// V2-24
 		[Fact]
 		public void SimpleCalendarShowsTodaysMonthAndKeepsItsWeekNumbersChoice()
 		{
@@ -341,7 +334,6 @@ namespace Office.Tests
 			Assert.True(WidgetSettings.Deserialize<SimpleCalendarWidgetSettings>(widget.SaveSettings()).ShowWeeks);
 		}
 
-		// V2-25
 		[Fact]
 		public void NoteKeepsItsTitleAndTextAndClockIsCreated()
 		{
