@@ -1,5 +1,5 @@
 // Namespaces that files of the first commit import but that hold no type the program uses
-// (names of other libraries and of older folders). Declared here, empty, so that those
+// (of the older version and of parts of the program that are not here). Declared here, empty, so that those
 // using lines compile as they are.
 
 namespace Office.BusinessObjects { }
