@@ -886,17 +886,17 @@ namespace Office.Client2 {
                 // create new.
                 try {
                     ManagementProcess.CreateUser(
-                        (string)EditRow.Login, 
-                        EditRow.Password.Length == 0 ? null : (string)EditRow.Password,
-                        EditRow.FullName.Length == 0 ? null : (string)EditRow.FullName, 
-                        (int)EditRow.Teams_Id,
-                        (bool)EditRow.IsManager, (bool)EditRow.ImportRights, (bool)EditRow.ExportRights, (bool)EditRow.PrivateRights, 
-                        (int)EditRow.CompaniesRights,  (int)EditRow.CompaniesRightsCreate, (int)EditRow.CompaniesRightsUpdate, (int)EditRow.CompaniesRightsDelete, (int)EditRow.CompaniesRightsAssign,
-                        (int)EditRow.ContactsRights,  (int)EditRow.ContactsRightsCreate, (int)EditRow.ContactsRightsUpdate, (int)EditRow.ContactsRightsDelete, (int)EditRow.ContactsRightsAssign,
-                        (int)EditRow.ActivitiesRights,  (int)EditRow.ActivitiesRightsCreate, (int)EditRow.ActivitiesRightsUpdate, (int)EditRow.ActivitiesRightsDelete, (int)EditRow.ActivitiesRightsAssign,
-                        (int)EditRow.ContractsRights,  (int)EditRow.ContractsRightsCreate, (int)EditRow.ContractsRightsUpdate, (int)EditRow.ContractsRightsDelete, (int)EditRow.ContractsRightsAssign,
-                        (int)EditRow.CasesRights,  (int)EditRow.CasesRightsCreate, (int)EditRow.CasesRightsUpdate, (int)EditRow.CasesRightsDelete, (int)EditRow.CasesRightsAssign,
-                        (bool)EditRow.Active);
+                        EditRow.Login, 
+                        EditRow.Password.Length == 0 ? null : EditRow.Password,
+                        EditRow.FullName.Length == 0 ? null : EditRow.FullName, 
+                        EditRow.Teams_Id,
+                        EditRow.IsManager, EditRow.ImportRights, EditRow.ExportRights, EditRow.PrivateRights, 
+                        EditRow.CompaniesRights,  EditRow.CompaniesRightsCreate, EditRow.CompaniesRightsUpdate, EditRow.CompaniesRightsDelete, EditRow.CompaniesRightsAssign,
+                        EditRow.ContactsRights,  EditRow.ContactsRightsCreate, EditRow.ContactsRightsUpdate, EditRow.ContactsRightsDelete, EditRow.ContactsRightsAssign,
+                        EditRow.ActivitiesRights,  EditRow.ActivitiesRightsCreate, EditRow.ActivitiesRightsUpdate, EditRow.ActivitiesRightsDelete, EditRow.ActivitiesRightsAssign,
+                        EditRow.ContractsRights,  EditRow.ContractsRightsCreate, EditRow.ContractsRightsUpdate, EditRow.ContractsRightsDelete, EditRow.ContractsRightsAssign,
+                        EditRow.CasesRights,  EditRow.CasesRightsCreate, EditRow.CasesRightsUpdate, EditRow.CasesRightsDelete, EditRow.CasesRightsAssign,
+                        EditRow.Active);
                     DialogResult = DialogResult.OK;
                 }
                 catch(Exception exc) {
@@ -914,16 +914,16 @@ namespace Office.Client2 {
                     ManagementProcess.UpdateUser(
                         EditRow.Id_Users, 
                         EditRow.Login, 
-                        EditRow.Password.Length == 0 ? null : (string)EditRow.Password,
-                        EditRow.FullName.Length == 0 ? null : (string)EditRow.FullName, 
-                        (int)EditRow.Teams_Id,
-                        (bool)EditRow.IsManager, (bool)EditRow.ImportRights, (bool)EditRow.ExportRights, (bool)EditRow.PrivateRights, 
-                        (int)EditRow.CompaniesRights,  (int)EditRow.CompaniesRightsCreate, (int)EditRow.CompaniesRightsUpdate, (int)EditRow.CompaniesRightsDelete, (int)EditRow.CompaniesRightsAssign,
-                        (int)EditRow.ContactsRights,  (int)EditRow.ContactsRightsCreate, (int)EditRow.ContactsRightsUpdate, (int)EditRow.ContactsRightsDelete, (int)EditRow.ContactsRightsAssign,
-                        (int)EditRow.ActivitiesRights,  (int)EditRow.ActivitiesRightsCreate, (int)EditRow.ActivitiesRightsUpdate, (int)EditRow.ActivitiesRightsDelete, (int)EditRow.ActivitiesRightsAssign,
-                        (int)EditRow.ContractsRights,  (int)EditRow.ContractsRightsCreate, (int)EditRow.ContractsRightsUpdate, (int)EditRow.ContractsRightsDelete, (int)EditRow.ContractsRightsAssign,
-                        (int)EditRow.CasesRights,  (int)EditRow.CasesRightsCreate, (int)EditRow.CasesRightsUpdate, (int)EditRow.CasesRightsDelete, (int)EditRow.CasesRightsAssign,
-                        (bool)EditRow.Active);
+                        EditRow.Password.Length == 0 ? null : EditRow.Password,
+                        EditRow.FullName.Length == 0 ? null : EditRow.FullName, 
+                        EditRow.Teams_Id,
+                        EditRow.IsManager, EditRow.ImportRights, EditRow.ExportRights, EditRow.PrivateRights, 
+                        EditRow.CompaniesRights,  EditRow.CompaniesRightsCreate, EditRow.CompaniesRightsUpdate, EditRow.CompaniesRightsDelete, EditRow.CompaniesRightsAssign,
+                        EditRow.ContactsRights,  EditRow.ContactsRightsCreate, EditRow.ContactsRightsUpdate, EditRow.ContactsRightsDelete, EditRow.ContactsRightsAssign,
+                        EditRow.ActivitiesRights,  EditRow.ActivitiesRightsCreate, EditRow.ActivitiesRightsUpdate, EditRow.ActivitiesRightsDelete, EditRow.ActivitiesRightsAssign,
+                        EditRow.ContractsRights,  EditRow.ContractsRightsCreate, EditRow.ContractsRightsUpdate, EditRow.ContractsRightsDelete, EditRow.ContractsRightsAssign,
+                        EditRow.CasesRights,  EditRow.CasesRightsCreate, EditRow.CasesRightsUpdate, EditRow.CasesRightsDelete, EditRow.CasesRightsAssign,
+                        EditRow.Active);
                     DialogResult = DialogResult.OK;
                 }
                 catch(Exception exc) {
