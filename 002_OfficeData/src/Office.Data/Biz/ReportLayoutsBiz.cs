@@ -100,15 +100,8 @@ namespace Office.Data
                 dataSource = dataSource.Replace("{PKs}", "IN (" + string.Join(",", Array.ConvertAll(PKs, p => p.ToString())) + ")");
 
             DataSet res = new DataSet("ReportData");
-            try
-            {
-                ExecuteQuery(res, dataSource);
-                res.Tables[0].TableName = "QueryResult";
-            }
-            catch
-            {
-                throw;
-            }
+            ExecuteQuery(res, dataSource);
+            res.Tables[0].TableName = "QueryResult";
 
             return res;
         }
