@@ -181,16 +181,8 @@ namespace Office.Client2
             {
                 if (((DevExpress.XtraBars.BarCheckItem)link.Item).Checked)
                 {
-                    if (link.Item.Tag.Equals(-1))
-                    {
-                        this.settings.DaysFrom = 0;
-                        this.settings.DaysTo = -1;
-                    }
-                    else
-                    {
-                        this.settings.DaysFrom = 0;
-                        this.settings.DaysTo = (int)link.Item.Tag;
-                    }
+                    this.settings.DaysFrom = 0;
+                    this.settings.DaysTo = (int)link.Item.Tag;
 
                     break;
                 }
