@@ -1734,6 +1734,7 @@ namespace Office.Data
 									case "System.Decimal": s = Escape((decimal)v); break;
 									case "System.String": s = Escape((string)v); break;
 									case "System.DateTime": s = Escape((DateTime)v); break;
+									default: s = "?"; cmd2.Parameters.Add(new OleDbParameter("p" + i, v)); break;
 								}
 							}
 							dstColumnValues.SetValue(s, i++);
@@ -1741,6 +1742,7 @@ namespace Office.Data
 						cmd2.Transaction = trans;
 						cmd2.CommandText = string.Format("INSERT INTO {0}( {1} ) VALUES ( {2} )", table, "[" + string.Join("],[", dstColumnNames.ToArray()) + "]", string.Join(",", dstColumnValues));
 						cmd2.ExecuteNonQuery();
+						cmd2.Parameters.Clear();
 					}
 					trans.Commit();
 				}
